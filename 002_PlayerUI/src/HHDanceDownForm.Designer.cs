@@ -131,7 +131,7 @@ namespace PlayerUI
             this.NProgressDown.MaxValue = 100;
             this.NProgressDown.Name = "NProgressDown";
             this.NProgressDown.Size = new System.Drawing.Size(347, 6);
-            this.NProgressDown.Style = ControlLib.NProgressBar.StyleState.Def;
+            this.NProgressDown.Style = ControlLib.NProgressBar.StyleState.Style1;
             this.NProgressDown.TabIndex = 5;
             this.NProgressDown.Value = 0;
             // 

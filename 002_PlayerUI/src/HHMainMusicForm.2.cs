@@ -8,6 +8,7 @@ using System.Threading;
 using System.Net;
 using System.Runtime.Serialization;
 using WMPLib;
+using Entity = Kernel.Entity;
 
 namespace PlayerUI
 {

@@ -196,14 +196,5 @@ namespace PlayerUI
                 Help.ShowHelp(this, PicAD.Tag.ToString());
             }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

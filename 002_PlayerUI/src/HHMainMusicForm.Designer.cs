@@ -249,7 +249,7 @@ namespace PlayerUI
             this.NPVolume.MaxValue = 100;
             this.NPVolume.Name = "NPVolume";
             this.NPVolume.Size = new System.Drawing.Size(69, 8);
-            this.NPVolume.Style = ControlLib.NProgressBar.StyleState.ValueChange;
+            this.NPVolume.Style = ControlLib.NProgressBar.StyleState.Style2;
             this.NPVolume.TabIndex = 30;
             this.Tip.SetToolTip(this.NPVolume, "音量");
             this.NPVolume.Value = 20;
@@ -1165,7 +1165,7 @@ namespace PlayerUI
             this.NProgressPlay.MaxValue = 100;
             this.NProgressPlay.Name = "NProgressPlay";
             this.NProgressPlay.Size = new System.Drawing.Size(293, 6);
-            this.NProgressPlay.Style = ControlLib.NProgressBar.StyleState.Cyc;
+            this.NProgressPlay.Style = ControlLib.NProgressBar.StyleState.Style1;
             this.NProgressPlay.TabIndex = 29;
             this.NProgressPlay.Tag = "Cyc";
             this.NProgressPlay.Value = 0;
