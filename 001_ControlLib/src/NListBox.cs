@@ -223,7 +223,7 @@ namespace ControlLib
             }
             // This pulls the top back when deletion leaves it past the end. For example, Count 30
             // with DisplayCount 11 gives 21.
-            if (ListPosition > Count - DisplayCount)
+            if (ListPosition > Count - DisplayCount + 2)
             {
                 if (Count < DisplayCount)
                     ListPosition = 0;
@@ -360,9 +360,14 @@ namespace ControlLib
                         string str;
                         str = CutStrByWidth(music.Title, _titleWidth, Font, false);
                         g.DrawString(str, Font, brush, new PointF(_idWidth, (j - _listposition) * _rowHeight + tmep));
-                        str = CutStrByWidth(music.Author, _authorWidth, Font, false);
-                        g.DrawString(str, Font, brush, new PointF(_idWidth + _titleWidth, (j - _listposition) * _rowHeight + tmep));
-                        g.DrawString(music.Duration, Font, brush, new PointF(_idWidth + _titleWidth + _authorWidth, (j - _listposition) * _rowHeight + tmep));
+                        // The author column is drawn only when all four columns fit; otherwise the
+                        // duration takes its place.
+                        if (Width > 190)
+                        {
+                            str = CutStrByWidth(music.Author, _authorWidth, Font, false);
+                            g.DrawString(str, Font, brush, new PointF(_idWidth + _titleWidth, (j - _listposition) * _rowHeight + tmep));
+                        }
+                        g.DrawString(music.Duration, Font, brush, new PointF(_idWidth + _titleWidth + (Width > 190 ? _authorWidth : 0), (j - _listposition) * _rowHeight + tmep));
                     }
                     j++;
                     // Stop once the last row that fits on screen has been drawn.
@@ -793,7 +798,7 @@ namespace ControlLib
                             {
                                 _playPosition = i;
                             }
-                            else if (_musiclist[i].State == 2)
+                            else if (_musiclist[i].State == 2 || _musiclist[i].State == 23)
                             {
                                 _selectIndex = i;
                             }

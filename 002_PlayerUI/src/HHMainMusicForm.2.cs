@@ -447,6 +447,7 @@ namespace PlayerUI
             {
                 List<Entity.musicInfo> _newmusicInfoList = new List<Entity.musicInfo>();
                 CreateMainList(Application.StartupPath + @"\PlayList\MainList.dat", _newmusicInfoList);
+                NListPlay.MusicList = _mainMusicInfoList;
 
             }
         }

@@ -789,7 +789,7 @@ namespace PlayerUI
         {
             if (NListPlay.SelectIndex > -1)
             {
-                NListPlay.Delete(NListPlay.SelectIndex);
+                DeleteMusicInfoByPosition(NListPlay.SelectIndex);
                 AppPlayListSave();
             }
         }

@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ControlLib;
+using Kernel.Entity;
+
+namespace PlayerUI.Tests
+{
+    /// <summary>
+    /// Starts the program's main form as Program does, drives it and answers its modal windows.
+    /// The program keeps AppConfig.Bin and PlayList beside its executable (Application.StartupPath,
+    /// the test host's folder here), so each test starts by removing them.
+    /// </summary>
+    internal sealed class TestApp : IDisposable
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private readonly System.Windows.Forms.Timer _answerTimer = new System.Windows.Forms.Timer();
+        private readonly Queue<Func<Form, bool>> _answers = new Queue<Func<Form, bool>>();
+
+        public HHMainMusicForm Form;
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "hhtest-" + Guid.NewGuid().ToString("N"));
+        /// <summary>Captions of the modal windows answered, in order.</summary>
+        public readonly List<string> Seen = new List<string>();
+
+        public TestApp()
+        {
+            File.Delete(Path.Combine(Application.StartupPath, "AppConfig.Bin"));
+            if (Directory.Exists(Path.Combine(Application.StartupPath, "PlayList")))
+            {
+                Directory.Delete(Path.Combine(Application.StartupPath, "PlayList"), true);
+            }
+            Directory.CreateDirectory(Dir);
+            _answerTimer.Interval = 100;
+            _answerTimer.Tick += AnswerTick;
+            _answerTimer.Start();
+        }
+
+        public HHMainMusicForm Start(params string[] args)
+        {
+            Form = new HHMainMusicForm(args);
+            Form.Show();
+            Pump(800);
+            return Form;
+        }
+
+        /// <summary>Closes the running program and starts it again on the same files.</summary>
+        public HHMainMusicForm Restart()
+        {
+            Form.Close();
+            Form.Dispose();
+            return Start();
+        }
+
+        public void Dispose()
+        {
+            _answerTimer.Stop();
+            if (Form != null && !Form.IsDisposed)
+            {
+                Form.Close();
+                Form.Dispose();
+            }
+            Pump(50);
+            Directory.Delete(Dir, true);
+        }
+
+        public static void Pump(int ms)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            } while (watch.ElapsedMilliseconds < ms);
+        }
+
+        public static bool WaitFor(Func<bool> condition, int ms)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > ms)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        public T Get<T>(string name)
+        {
+            return Get<T>(Form, name);
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Any);
+                if (field != null)
+                {
+                    return (T)field.GetValue(target);
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>Calls a handler or method that no public event leads to.</summary>
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, Any).Invoke(target, args);
+        }
+
+        public NListBox List
+        {
+            get { return Get<NListBox>("NListPlay"); }
+        }
+
+        public NListBoxSimple Groups
+        {
+            get { return Get<NListBoxSimple>("NListGroupList"); }
+        }
+
+        /// <summary>Clicks a menu item, button or NButton of the main form by its field name.</summary>
+        public void Click(string name)
+        {
+            Click(Get<object>(name));
+        }
+
+        public static void Click(object control)
+        {
+            if (control is ToolStripItem)
+            {
+                ((ToolStripItem)control).PerformClick();
+            }
+            else
+            {
+                // NButton and other controls: raise Click as a mouse click does.
+                Call(control, "OnClick", EventArgs.Empty);
+            }
+            Pump(50);
+        }
+
+        /// <summary>Selects a row as a mouse press on it does.</summary>
+        public void SelectRow(int index)
+        {
+            List.ListPosition = 0;
+            Call(List, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, index * 20 + 5, 0));
+            Call(List, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, index * 20 + 5, 0));
+        }
+
+        /// <summary>The next modal window is answered by act; returns false to wait for another.</summary>
+        public void Answer(Func<Form, bool> act)
+        {
+            _answers.Enqueue(act);
+        }
+
+        /// <summary>Answers the next message box with the button of that text (OK, Cancel, Yes, No).</summary>
+        public void AnswerMessage(string button)
+        {
+            Answer(delegate(Form box)
+            {
+                return ClickButton(box, button);
+            });
+        }
+
+        /// <summary>Answers the next open or save dialog with these files (one folder).</summary>
+        public void AnswerFiles(params string[] paths)
+        {
+            Answer(delegate(Form dialog)
+            {
+                ComboBox name = null;
+                foreach (Control control in dialog.Controls)
+                {
+                    if (control.GetType() == typeof(ComboBox) && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown)
+                    {
+                        name = (ComboBox)control;
+                    }
+                }
+                if (name == null)
+                {
+                    return false;
+                }
+                string button = dialog.Text == "Save" || dialog.Text == "Save As" ? "Save" : "Open";
+                if (paths.Length > 1)
+                {
+                    name.Text = Path.GetDirectoryName(paths[0]);
+                    ClickButton(dialog, button);
+                    name.Text = "\"" + string.Join("\" \"", Array.ConvertAll(paths, Path.GetFileName)) + "\"";
+                }
+                else
+                {
+                    name.Text = paths[0];
+                }
+                return ClickButton(dialog, button);
+            });
+        }
+
+        private static bool ClickButton(Form form, string text)
+        {
+            foreach (Control control in form.Controls)
+            {
+                if (control is Button && control.Text == text)
+                {
+                    ((Button)control).PerformClick();
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private void AnswerTick(object sender, EventArgs e)
+        {
+            if (_answers.Count == 0)
+            {
+                return;
+            }
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open.Modal && open.Visible)
+                {
+                    string caption = open.Text;
+                    if (_answers.Peek()(open))
+                    {
+                        _answers.Dequeue();
+                        Seen.Add(caption);
+                    }
+                    return;
+                }
+            }
+        }
+
+        /// <summary>A silent PCM .wav of the given length, optionally tagged.</summary>
+        public string Wav(string name, int seconds, string title = null, string author = null)
+        {
+            string path = Path.Combine(Dir, name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            int rate = 8000;
+            using (BinaryWriter writer = new BinaryWriter(File.Create(path)))
+            {
+                int data = rate * seconds;
+                writer.Write("RIFF".ToCharArray());
+                writer.Write(36 + data);
+                writer.Write("WAVEfmt ".ToCharArray());
+                writer.Write(16);
+                writer.Write((short)1);
+                writer.Write((short)1);
+                writer.Write(rate);
+                writer.Write(rate);
+                writer.Write((short)1);
+                writer.Write((short)8);
+                writer.Write("data".ToCharArray());
+                writer.Write(data);
+                writer.Write(new byte[data]);
+            }
+            Tag(path, title, author);
+            return path;
+        }
+
+        /// <summary>An .mp3 of silent MPEG-1 layer 3 frames (128 kbit/s, 44.1 kHz), optionally tagged.</summary>
+        public string Mp3(string name, int seconds, string title = null, string author = null)
+        {
+            string path = Path.Combine(Dir, name);
+            using (FileStream stream = File.Create(path))
+            {
+                byte[] frame = new byte[417];
+                frame[0] = 0xFF;
+                frame[1] = 0xFB;
+                frame[2] = 0x90;
+                frame[3] = 0x00;
+                for (int i = 0; i < seconds * 44100 / 1152; i++)
+                {
+                    stream.Write(frame, 0, frame.Length);
+                }
+            }
+            Tag(path, title, author);
+            return path;
+        }
+
+        private static void Tag(string path, string title, string author)
+        {
+            if (title != null)
+            {
+                using (TagLib.File file = TagLib.File.Create(path))
+                {
+                    file.Tag.Title = title;
+                    file.Tag.Performers = new string[] { author };
+                    file.Save();
+                }
+            }
+        }
+
+        public static List<string> Titles(List<musicInfo> list)
+        {
+            return list.ConvertAll(delegate(musicInfo item) { return item.Title; });
+        }
+    }
+}
