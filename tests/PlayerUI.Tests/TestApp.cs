@@ -190,7 +190,7 @@ namespace PlayerUI.Tests
                 if (paths.Length > 1)
                 {
                     name.Text = Path.GetDirectoryName(paths[0]);
-                    ClickButton(dialog, button);
+                    ((Button)Find(dialog, button)).PerformClick();
                     name.Text = "\"" + string.Join("\" \"", Array.ConvertAll(paths, Path.GetFileName)) + "\"";
                 }
                 else
@@ -201,17 +201,31 @@ namespace PlayerUI.Tests
             });
         }
 
-        private static bool ClickButton(Form form, string text)
+        /// <summary>
+        /// Clicks the button once the answer has returned, so that a window it opens is answered by
+        /// the next tick.
+        /// </summary>
+        public static bool ClickButton(Form form, string text)
+        {
+            Control button = Find(form, text);
+            if (button is Button)
+            {
+                form.BeginInvoke(new MethodInvoker(((Button)button).PerformClick));
+                return true;
+            }
+            return false;
+        }
+
+        private static Control Find(Form form, string text)
         {
             foreach (Control control in form.Controls)
             {
-                if (control is Button && control.Text == text)
+                if (control.Text == text || control.Name == text)
                 {
-                    ((Button)control).PerformClick();
-                    return true;
+                    return control;
                 }
             }
-            return false;
+            return null;
         }
 
         private void AnswerTick(object sender, EventArgs e)
@@ -220,18 +234,19 @@ namespace PlayerUI.Tests
             {
                 return;
             }
+            // The newest modal window is the one waiting for an answer.
+            Form modal = null;
             foreach (Form open in Application.OpenForms)
             {
                 if (open.Modal && open.Visible)
                 {
-                    string caption = open.Text;
-                    if (_answers.Peek()(open))
-                    {
-                        _answers.Dequeue();
-                        Seen.Add(caption);
-                    }
-                    return;
+                    modal = open;
                 }
+            }
+            if (modal != null && _answers.Peek()(modal))
+            {
+                _answers.Dequeue();
+                Seen.Add(modal.Text);
             }
         }
 
@@ -266,6 +281,7 @@ namespace PlayerUI.Tests
         public string Mp3(string name, int seconds, string title = null, string author = null)
         {
             string path = Path.Combine(Dir, name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             using (FileStream stream = File.Create(path))
             {
                 byte[] frame = new byte[417];
@@ -273,7 +289,7 @@ namespace PlayerUI.Tests
                 frame[1] = 0xFB;
                 frame[2] = 0x90;
                 frame[3] = 0x00;
-                for (int i = 0; i < seconds * 44100 / 1152; i++)
+                for (int i = 0; i <= seconds * 44100 / 1152; i++)
                 {
                     stream.Write(frame, 0, frame.Length);
                 }
