@@ -186,17 +186,11 @@ namespace PlayerUI.Tests
                 {
                     return false;
                 }
-                string button = dialog.Text == "Save" || dialog.Text == "Save As" ? "Save" : "Open";
-                if (paths.Length > 1)
-                {
-                    name.Text = Path.GetDirectoryName(paths[0]);
-                    ((Button)Find(dialog, button)).PerformClick();
-                    name.Text = "\"" + string.Join("\" \"", Array.ConvertAll(paths, Path.GetFileName)) + "\"";
-                }
-                else
-                {
-                    name.Text = paths[0];
-                }
+                string button = Find(dialog, "Save") != null ? "Save" : "Open";
+                // Into the folder first, then the names, as the dialog takes several names.
+                name.Text = Path.GetDirectoryName(paths[0]);
+                ((Button)Find(dialog, button)).PerformClick();
+                name.Text = paths.Length > 1 ? "\"" + string.Join("\" \"", Array.ConvertAll(paths, Path.GetFileName)) + "\"" : Path.GetFileName(paths[0]);
                 return ClickButton(dialog, button);
             });
         }
