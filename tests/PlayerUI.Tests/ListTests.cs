@@ -102,14 +102,16 @@ namespace PlayerUI.Tests
                 app.Start();
                 AddSongs(app, "old");
                 app.SelectRow(0);
+                string before = null;
                 app.Answer(delegate(Form dialog)
                 {
-                    Assert.Equal("old", dialog.Controls["TxtTitle"].Text);
+                    before = dialog.Controls["TxtTitle"].Text;
                     dialog.Controls["TxtTitle"].Text = "New Title";
                     dialog.Controls["TxtAuthor"].Text = "New Author";
                     return TestApp.ClickButton(dialog, "BtnOK");
                 });
-                app.Click("重命名ToolStripMenuItem1"); 
+                app.Click("重命名ToolStripMenuItem1");
+                Assert.Equal("old", before);
                 Assert.Equal("New Title", app.List.MusicList[0].Title);
                 app.Restart();
                 Assert.Equal(new[] { "New Title", "New Author" }, new[] { app.List.MusicList[0].Title, app.List.MusicList[0].Author });
@@ -122,7 +124,7 @@ namespace PlayerUI.Tests
                     dialog.BeginInvoke(new MethodInvoker(delegate { TestApp.Call(dialog.Controls["NBtnClose"], "OnClick", System.EventArgs.Empty); }));
                     return true;
                 });
-                app.Click("查看舞曲信息ToolStripMenuItem"); 
+                app.Click("查看舞曲信息ToolStripMenuItem");
                 Assert.Equal(new[] { "标题:New Title", "作者:New Author", "时长:00:10", "来源:本地舞曲" }, shown);
             }
         }
