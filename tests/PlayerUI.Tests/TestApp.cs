@@ -34,6 +34,8 @@ namespace PlayerUI.Tests
                 Directory.Delete(Path.Combine(Application.StartupPath, "PlayList"), true);
             }
             Directory.CreateDirectory(Dir);
+            // Mono's save dialog opens on the desktop folder, which a desktop user has.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             _answerTimer.Interval = 100;
             _answerTimer.Tick += AnswerTick;
             _answerTimer.Start();
@@ -187,10 +189,14 @@ namespace PlayerUI.Tests
                     return false;
                 }
                 string button = Find(dialog, "Save") != null ? "Save" : "Open";
-                // Into the folder first, then the names, as the dialog takes several names.
-                name.Text = Path.GetDirectoryName(paths[0]);
-                ((Button)Find(dialog, button)).PerformClick();
-                name.Text = paths.Length > 1 ? "\"" + string.Join("\" \"", Array.ConvertAll(paths, Path.GetFileName)) + "\"" : Path.GetFileName(paths[0]);
+                // The save dialog takes the whole path; the open dialog goes into the folder first,
+                // then takes one or more names.
+                name.Text = button == "Save" ? paths[0] : Path.GetDirectoryName(paths[0]);
+                if (button == "Open")
+                {
+                    ((Button)Find(dialog, button)).PerformClick();
+                    name.Text = "\"" + string.Join("\" \"", Array.ConvertAll(paths, Path.GetFileName)) + "\"";
+                }
                 return ClickButton(dialog, button);
             });
         }
