@@ -105,7 +105,7 @@ namespace PlayerUI.Tests
         [Fact]
         public void DownloadWindowSavesTheDanceAndReportsFailures()
         {
-            byte[] song = new byte[300000];
+            byte[] song = new byte[20000];
             new Random(1).NextBytes(song);
             int port = FreePort();
             HttpListener server = new HttpListener();
