@@ -114,6 +114,9 @@ namespace PlayerUI.Tests
                 Assert.Equal(new[] { "Mix", "Radio", "http://radio.example/mix.mp3", "" }, new[] { item.Title, item.Author, item.Path, item.Duration });
                 Assert.True(item.Local);
                 Assert.Equal(0, app.List.SelectIndex);
+                app.Click("播放PToolStripMenuItem");
+                Assert.Equal("http://radio.example/mix.mp3", app.Get<Kernel.Media.WMP>("player").Url);
+                Assert.Equal(WMPLib.WMPPlayState.wmppsReady, app.Get<Kernel.Media.WMP>("player").PlayState);
             }
         }
 

@@ -63,17 +63,20 @@ namespace PlayerUI.Tests
             return TestApp.Get<string>(box, "msgbox_text");
         }
 
-        private static bool DownloadOpen()
+        private static HHDanceDownForm DownloadForm()
         {
             foreach (Form open in Application.OpenForms)
             {
                 if (open is HHDanceDownForm)
                 {
-                    return true;
+                    return (HHDanceDownForm)open;
                 }
             }
-            return false;
+            return null;
         }
+
+        /// <summary>What the download window shows when it reports: its bar, then its labels.</summary>
+        private static string[] shown;
 
         private static string Download(TestApp app, HHDanceForm dance, string savePath, params string[] answers)
         {
@@ -86,10 +89,13 @@ namespace PlayerUI.Tests
             app.Answer(delegate(Form box)
             {
                 text = MessageText(box);
+                HHDanceDownForm down = DownloadForm();
+                ControlLib.NProgressBar bar = TestApp.Get<ControlLib.NProgressBar>(down, "NProgressDown");
+                shown = new[] { bar.Value + "/" + bar.MaxValue, TestApp.Get<Label>(down, "LabDanceSize").Text, TestApp.Get<Label>(down, "LabDownProgress").Text, TestApp.Get<Label>(down, "LabDownSize").Text, TestApp.Get<Label>(down, "LabDownSpeed").Text.Substring(0, 5) };
                 return TestApp.ClickButton(box, box.Controls.Count > 1 ? "No" : "OK");
             });
             dance.ScriptInDown("5|Song|DJ|03:00|mp3/song.mp3");
-            Assert.True(TestApp.WaitFor(() => text != null && !DownloadOpen(), 10000));
+            Assert.True(TestApp.WaitFor(() => text != null && DownloadForm() == null, 10000));
             return text;
         }
 
@@ -137,6 +143,7 @@ namespace PlayerUI.Tests
                 Web._webServerDataUrl = "http://127.0.0.1:" + port + "/";
                 Assert.StartsWith("下载完成", Download(app, dance, saved));
                 Assert.Equal(song, File.ReadAllBytes(saved));
+                Assert.Equal(new[] { "20000/20000", "舞曲大小:19KB", "100%", "已下载大小:19KB", "下载速度:" }, shown);
                 using (FileStream busy = new FileStream(saved, FileMode.Open, FileAccess.Read, FileShare.None))
                 {
                     Assert.StartsWith("文件创建失败", Download(app, dance, saved, "OK"));
