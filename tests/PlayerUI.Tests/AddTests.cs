@@ -50,8 +50,7 @@ namespace PlayerUI.Tests
                 string wav = app.Wav("a.wav", 65, "Wave Song", "Singer");
                 string mp3 = app.Mp3("b.mp3", 5);
                 app.Start();
-                app.AnswerFiles(wav, text, mp3);
-                app.Click("添加本地舞曲ToolStripMenuItem");
+                app.AddFiles(wav, text, mp3);
                 Assert.Equal(2, app.List.Count);
                 musicInfo first = app.List.MusicList[0];
                 Assert.Equal(new[] { "Wave Song", "Singer", "01:05", wav }, new[] { first.Title, first.Author, first.Duration, first.Path });
@@ -115,8 +114,8 @@ namespace PlayerUI.Tests
                 Assert.True(item.Local);
                 Assert.Equal(0, app.List.SelectIndex);
                 app.Click("播放PToolStripMenuItem");
-                Assert.Equal("http://radio.example/mix.mp3", app.Get<Kernel.Media.WMP>("player").Url);
-                Assert.Equal(WMPLib.WMPPlayState.wmppsReady, app.Get<Kernel.Media.WMP>("player").PlayState);
+                Assert.Equal("http://radio.example/mix.mp3", app.Player.Url);
+                Assert.Equal(WMPLib.WMPPlayState.wmppsReady, app.Player.PlayState);
             }
         }
 

@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using Kernel.Media;
 using PlayerUI.CommomCode;
 using Xunit;
 
@@ -46,7 +45,7 @@ namespace PlayerUI.Tests
                 Kernel.Entity.musicInfo item = app.List.MusicList[0];
                 Assert.Equal(new object[] { 7, "Remote", "DJ", "03:00", false }, new object[] { item.ID, item.Title, item.Author, item.Duration, item.Local });
                 Assert.Equal(0, app.List.PlayPosition);
-                Assert.Equal(Web.WebServerDataUrl + "mp3/remote.mp3", app.Get<WMP>("player").Url);
+                Assert.Equal(Web.WebServerDataUrl + "mp3/remote.mp3", app.Player.Url);
                 dance.ScriptInAdd("8|Other|DJ2|04:00|mp3/other.mp3");
                 Assert.Equal(new[] { "Remote", "Other" }, TestApp.Titles(app.List.MusicList));
                 Assert.Equal(0, app.List.PlayPosition);
@@ -167,7 +166,7 @@ namespace PlayerUI.Tests
                 TestApp.Pump(300);
                 // What the getUrl page gives webBrowser1 when the old address fails.
                 Web._webServerDataUrl = "http://127.0.0.1:9/";
-                Assert.True(TestApp.WaitFor(() => app.Get<WMP>("player").Url == "http://127.0.0.1:9/x.mp3", 3000));
+                Assert.True(TestApp.WaitFor(() => app.Player.Url == "http://127.0.0.1:9/x.mp3", 3000));
                 Web._webServerDataUrl = "http://data.example/";
                 app.Restart();
                 Assert.Equal("http://127.0.0.1:9/", Web._webServerDataUrl);
@@ -184,8 +183,7 @@ namespace PlayerUI.Tests
                 Func<Form, bool> answer = delegate(Form about)
                 {
                     name = about.Controls["LabName"].Text;
-                    about.BeginInvoke(new MethodInvoker(delegate { TestApp.Call(about.Controls["NBtnOK"], "OnClick", EventArgs.Empty); }));
-                    return true;
+                    return TestApp.ClickButton(about, "NBtnOK");
                 };
                 app.Answer(answer);
                 app.Click("关于嗨嗨ToolStripMenuItem");

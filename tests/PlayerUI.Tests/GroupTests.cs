@@ -1,6 +1,5 @@
 using System.IO;
 using System.Windows.Forms;
-using Kernel.Media;
 using Xunit;
 
 namespace PlayerUI.Tests
@@ -40,8 +39,7 @@ namespace PlayerUI.Tests
             using (TestApp app = new TestApp())
             {
                 app.Start();
-                app.AnswerFiles(app.Wav("a.wav", 30, "a", ""), app.Wav("b.wav", 30, "b", ""), app.Wav("c.wav", 30, "c", ""));
-                app.Click("添加本地舞曲ToolStripMenuItem");
+                app.AddFiles(app.Wav("a.wav", 30, "a", ""), app.Wav("b.wav", 30, "b", ""), app.Wav("c.wav", 30, "c", ""));
 
                 app.Click("NBtnListGroup");
                 Assert.True(app.Groups.Visible);
@@ -75,7 +73,7 @@ namespace PlayerUI.Tests
                 Assert.Equal(new[] { "b" }, TestApp.Titles(app.List.MusicList));
                 app.Click("播放ToolStripMenuItem");
                 Assert.Equal(0, app.List.PlayPosition);
-                Assert.EndsWith("b.wav", app.Get<WMP>("player").Url);
+                Assert.EndsWith("b.wav", app.Player.Url);
                 app.SelectRow(0);
                 AddSelectedTo(app, "播放列表");
                 app.Click("NBtnListPlay");

@@ -13,8 +13,7 @@ namespace PlayerUI.Tests
             {
                 files[i] = app.Wav("s" + i + ".wav", 10, titles[i], "Author " + i);
             }
-            app.AnswerFiles(files);
-            app.Click("添加本地舞曲ToolStripMenuItem");
+            app.AddFiles(files);
         }
 
         [Fact]
@@ -121,8 +120,7 @@ namespace PlayerUI.Tests
                 app.Answer(delegate(Form dialog)
                 {
                     shown = new[] { dialog.Controls["LabTitle"].Text, dialog.Controls["LabAuthor"].Text, dialog.Controls["LabDuration"].Text, dialog.Controls["LabLocal"].Text };
-                    dialog.BeginInvoke(new MethodInvoker(delegate { TestApp.Call(dialog.Controls["NBtnClose"], "OnClick", System.EventArgs.Empty); }));
-                    return true;
+                    return TestApp.ClickButton(dialog, "NBtnClose");
                 });
                 app.Click("查看舞曲信息ToolStripMenuItem");
                 Assert.Equal(new[] { "标题:New Title", "作者:New Author", "时长:00:10", "来源:本地舞曲" }, shown);

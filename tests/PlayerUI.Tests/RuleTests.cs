@@ -50,8 +50,7 @@ namespace PlayerUI.Tests
             using (TestApp app = new TestApp())
             {
                 app.Start();
-                app.AnswerFiles(app.Wav("a.wav", 30), app.Wav("b.wav", 30), app.Wav("c.wav", 30));
-                app.Click("添加本地舞曲ToolStripMenuItem");
+                app.AddFiles(app.Wav("a.wav", 30), app.Wav("b.wav", 30), app.Wav("c.wav", 30));
                 app.SelectRow(0);
                 app.Click("播放PToolStripMenuItem");
                 app.SelectRow(2);

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ControlLib;
 using Kernel.Entity;
+using Kernel.Media;
 
 namespace PlayerUI.Tests
 {
@@ -128,6 +129,18 @@ namespace PlayerUI.Tests
             get { return Get<NListBoxSimple>("NListGroupList"); }
         }
 
+        public WMP Player
+        {
+            get { return Get<WMP>("player"); }
+        }
+
+        /// <summary>Adds files through 添加本地舞曲, answering its open dialog.</summary>
+        public void AddFiles(params string[] files)
+        {
+            AnswerFiles(files);
+            Click("添加本地舞曲ToolStripMenuItem");
+        }
+
         /// <summary>Clicks a menu item, button or NButton of the main form by its field name.</summary>
         public void Click(string name)
         {
@@ -202,8 +215,8 @@ namespace PlayerUI.Tests
         }
 
         /// <summary>
-        /// Clicks the button once the answer has returned, so that a window it opens is answered by
-        /// the next tick.
+        /// Clicks the button or NButton once the answer has returned, so that a window it opens is
+        /// answered by the next tick.
         /// </summary>
         public static bool ClickButton(Form form, string text)
         {
@@ -211,6 +224,11 @@ namespace PlayerUI.Tests
             if (button is Button)
             {
                 form.BeginInvoke(new MethodInvoker(((Button)button).PerformClick));
+                return true;
+            }
+            if (button is NButton)
+            {
+                form.BeginInvoke(new MethodInvoker(delegate { Call(button, "OnClick", EventArgs.Empty); }));
                 return true;
             }
             return false;
