@@ -58,6 +58,7 @@ namespace WMPLib
 
         void IWMPPlaylist.clear()
         {
+            // add() keeps no play list, so there is nothing to clear.
         }
 
         /// <summary>
