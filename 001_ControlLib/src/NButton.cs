@@ -43,12 +43,12 @@ namespace ControlLib
         }
 
         /// <summary>
-        /// Does nothing when the control is disposed or the image is null, so whatever was drawn
-        /// before stays on screen.
+        /// Does nothing when the control is disposed, has no window yet or the image is null, so
+        /// whatever was drawn before stays on screen.
         /// </summary>
         private void DrawStyleImage(Bitmap styleImg)
         {
-            if (!base.IsDisposed && (styleImg != null))
+            if (!base.IsDisposed && base.IsHandleCreated && (styleImg != null))
             {
                 Graphics graphics = base.CreateGraphics();
                 graphics.DrawImage(styleImg, new RectangleF((float) 0f, (float) 0f, (float) base.Width, (float) base.Height));
@@ -156,11 +156,14 @@ namespace ControlLib
                 return this._disabledImg;
             }
             // Each image setter redraws at once through a new Graphics, so the change shows
-            // without waiting for a paint message.
+            // without waiting for a paint message; before the window exists there is nothing to draw.
             set
             {
                 this._disabledImg = value;
-                this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                if (base.IsHandleCreated)
+                {
+                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                }
             }
         }
 
@@ -174,7 +177,10 @@ namespace ControlLib
             set
             {
                 this._defaultImg = value;
-                this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                if (base.IsHandleCreated)
+                {
+                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                }
             }
         }
 
@@ -188,7 +194,10 @@ namespace ControlLib
             set
             {
                 this._downImg = value;
-                this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                if (base.IsHandleCreated)
+                {
+                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                }
             }
         }
 
@@ -202,7 +211,10 @@ namespace ControlLib
             set
             {
                 this._moveImg = value;
-                this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                if (base.IsHandleCreated)
+                {
+                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                }
             }
         }
     }

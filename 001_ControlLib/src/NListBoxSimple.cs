@@ -233,9 +233,12 @@ namespace ControlLib
                 {
                     _listposition = value;
                     //加载自定义事件
-                    this.OnPaint(new PaintEventArgs(
-                        this.CreateGraphics(),
-                        new Rectangle(0, 0, this.Width, this.Height)));
+                    if (this.IsHandleCreated)
+                    {
+                        this.OnPaint(new PaintEventArgs(
+                            this.CreateGraphics(),
+                            new Rectangle(0, 0, this.Width, this.Height)));
+                    }
                 }
             }
         }
@@ -281,9 +284,12 @@ namespace ControlLib
                         this.SelectIndexChange.Invoke();
                     }
                     //加载自定义事件
-                    this.OnPaint(new PaintEventArgs(
-                        this.CreateGraphics(),
-                        new Rectangle(0, 0, this.Width, this.Height)));
+                    if (this.IsHandleCreated)
+                    {
+                        this.OnPaint(new PaintEventArgs(
+                            this.CreateGraphics(),
+                            new Rectangle(0, 0, this.Width, this.Height)));
+                    }
                 }
             }
         }

@@ -81,6 +81,7 @@ namespace PlayerUI
                         } 
                     }
                 }
+                AppPlayListSave();
             }
         }
         /// <summary>

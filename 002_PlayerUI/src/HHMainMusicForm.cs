@@ -513,6 +513,7 @@ namespace PlayerUI
                     }
                 }
             }
+            AppPlayListSave();
         }
         #endregion
 

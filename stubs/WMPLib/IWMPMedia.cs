@@ -21,17 +21,49 @@ namespace WMPLib
         private readonly double _duration;
 
         /// <summary>
-        /// Throws when the file is missing or TagLibSharp cannot read it.
+        /// Reads a local file, or an http(s) address fetched to a temporary file that keeps its
+        /// extension. Throws when the source is missing, cannot be fetched or TagLibSharp cannot read it.
         /// </summary>
         public WMPMedia(string url)
         {
-            using (TagLib.File file = TagLib.File.Create(url))
+            bool web = url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || url.StartsWith("https://", StringComparison.OrdinalIgnoreCase);
+            string path = web ? new Uri(url).LocalPath : url;
+            string local = web ? System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + System.IO.Path.GetExtension(path)) : url;
+            try
             {
-                _sourceURL = url;
-                _name = string.IsNullOrEmpty(file.Tag.Title) ? System.IO.Path.GetFileNameWithoutExtension(url) : file.Tag.Title;
-                _author = file.Tag.FirstPerformer ?? string.Empty;
-                _duration = file.Properties.Duration.TotalSeconds;
+                if (web)
+                {
+                    using (System.Net.WebClient client = new System.Net.WebClient())
+                    {
+                        client.DownloadFile(url, local);
+                    }
+                }
+                using (TagLib.File file = TagLib.File.Create(local))
+                {
+                    _sourceURL = url;
+                    _name = string.IsNullOrEmpty(file.Tag.Title) ? System.IO.Path.GetFileNameWithoutExtension(path) : file.Tag.Title;
+                    _author = file.Tag.FirstPerformer ?? string.Empty;
+                    _duration = file.Properties.Duration.TotalSeconds;
+                }
             }
+            finally
+            {
+                if (web)
+                {
+                    System.IO.File.Delete(local);
+                }
+            }
+        }
+
+        /// <summary>
+        /// An existing file that TagLibSharp cannot read: named after the file, with no author
+        /// and no length.
+        /// </summary>
+        public WMPMedia(string url, string name)
+        {
+            _sourceURL = url;
+            _name = name;
+            _author = string.Empty;
         }
 
         public string name

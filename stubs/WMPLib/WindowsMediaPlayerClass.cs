@@ -1,7 +1,7 @@
 // Stand-in for Windows Media Player's COM library WMPLib (a host program these machines lack).
-// It opens local files that TagLibSharp can read and plays them silently, keeping the position by
-// the clock; any other source is left in the Ready state, as Windows Media Player leaves a source
-// it cannot open.
+// It opens local files and http(s) addresses that TagLibSharp can read and plays them silently,
+// keeping the position by the clock; any other source is left in the Ready state, as Windows Media
+// Player leaves a source it cannot open.
 using System;
 
 namespace WMPLib
@@ -44,11 +44,19 @@ namespace WMPLib
         private bool _mute;
 
         /// <summary>
-        /// Reads a local file's facts; throws when it cannot be read.
+        /// Reads a source's facts; throws when it is missing. An existing file that cannot be read
+        /// is still given back, and only fails when it is played.
         /// </summary>
         public IWMPMedia add(string url)
         {
-            return new WMPMedia(url);
+            try
+            {
+                return new WMPMedia(url);
+            }
+            catch (Exception) when (System.IO.File.Exists(url))
+            {
+                return new WMPMedia(url, System.IO.Path.GetFileNameWithoutExtension(url));
+            }
         }
 
         public IWMPPlaylist currentPlaylist

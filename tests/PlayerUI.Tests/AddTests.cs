@@ -21,7 +21,7 @@ namespace PlayerUI.Tests
         }
 
         [Fact]
-        public void CommandLineRefusesAnUnsupportedTypeAndAMissingFile()
+        public void CommandLineRefusesAnUnsupportedTypeAndAMissingFileAndListsAnUnreadableOne()
         {
             using (TestApp app = new TestApp())
             {
@@ -37,6 +37,13 @@ namespace PlayerUI.Tests
                 app.Start(Path.Combine(app.Dir, "gone.mp3"));
                 Assert.Equal(new[] { "嗨嗨2010,文件类型不支持", "嗨嗨2010" }, app.Seen.ToArray());
                 Assert.Equal(0, app.List.Count);
+
+                string bad = Path.Combine(app.Dir, "bad.mp3");
+                File.WriteAllText(bad, "not audio");
+                app.Form.Close();
+                app.Form.Dispose();
+                Assert.True(app.Start(bad).Visible);
+                Assert.Equal(new[] { "bad", "00:00" }, new[] { app.List.MusicList[0].Title, app.List.MusicList[0].Duration });
             }
         }
 
@@ -59,11 +66,13 @@ namespace PlayerUI.Tests
                 Assert.Equal(0, app.List.SelectIndex);
                 Assert.Equal(-1, app.List.PlayPosition);
 
-                // The open button adds and plays the first accepted file.
-                app.AnswerFiles(app.Wav("d.wav", 10));
+                // The open button adds all, plays the first accepted file and saves the list.
+                app.AnswerFiles(app.Wav("d.wav", 10), app.Wav("e.wav", 10));
                 app.Click("NBtnPlayerOpen");
-                Assert.Equal(3, app.List.Count);
+                Assert.Equal(4, app.List.Count);
                 Assert.Equal(2, app.List.PlayPosition);
+                app.Restart();
+                Assert.Equal(new[] { "Wave Song", "b", "d", "e" }, TestApp.Titles(app.List.MusicList));
             }
         }
 
@@ -125,14 +134,16 @@ namespace PlayerUI.Tests
             using (TestApp app = new TestApp())
             {
                 app.Start();
-                string[] files = { app.Mp3("drop.mp3", 10, "Dropped", "X"), app.Wav("skip.wav", 2) };
+                string[] files = { app.Mp3("drop.mp3", 10, "Dropped", "X"), app.Wav("skip.wav", 2), app.Mp3("more.mp3", 10) };
                 DataObject data = new DataObject(DataFormats.FileDrop, files);
                 DragEventArgs drag = new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
                 TestApp.Call(app.Form, "OnDragEnter", drag);
                 Assert.Equal(DragDropEffects.Link, drag.Effect);
                 TestApp.Call(app.Form, "OnDragDrop", drag);
-                Assert.Equal(new[] { "Dropped" }, TestApp.Titles(app.List.MusicList));
+                Assert.Equal(new[] { "Dropped", "more" }, TestApp.Titles(app.List.MusicList));
                 Assert.Equal(0, app.List.PlayPosition);
+                app.Restart();
+                Assert.Equal(new[] { "Dropped", "more" }, TestApp.Titles(app.List.MusicList));
             }
         }
     }

@@ -108,10 +108,9 @@ namespace PlayerUI.Tests
         }
 
         [Fact]
-        public void DownloadWindowSavesTheDanceAndReportsFailures()
+        public void DownloadWindowSavesTheDanceAndPlaysItFromTheWebAndReportsFailures()
         {
-            byte[] song = new byte[20000];
-            new Random(1).NextBytes(song);
+            byte[] song = null;
             int port = FreePort();
             HttpListener server = new HttpListener();
             server.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -136,13 +135,17 @@ namespace PlayerUI.Tests
             serving.Start();
             using (TestApp app = new TestApp())
             {
+                song = File.ReadAllBytes(app.Mp3("served.mp3", 4));
                 app.Start();
                 HHDanceForm dance = app.Get<HHDanceForm>("_HHDanceForm");
                 string saved = Path.Combine(app.Dir, "song.wma");
                 Web._webServerDataUrl = "http://127.0.0.1:" + port + "/";
+                dance.ScriptInPlay("6|Song|DJ|03:00|mp3/song.mp3");
+                Assert.True(TestApp.WaitFor(() => app.Get<Label>("LabPlayState").Text == "状态:播放", 3000));
+                Assert.True(TestApp.WaitFor(() => app.List.MusicList[0].Duration == "00:04", 2000));
                 Assert.StartsWith("下载完成", Download(app, dance, saved));
                 Assert.Equal(song, File.ReadAllBytes(saved));
-                Assert.Equal(new[] { "20000/20000", "舞曲大小:19KB", "100%", "已下载大小:19KB", "下载速度:" }, shown);
+                Assert.Equal(new[] { "64218/64218", "舞曲大小:62KB", "100%", "已下载大小:62KB", "下载速度:" }, shown);
                 using (FileStream busy = new FileStream(saved, FileMode.Open, FileAccess.Read, FileShare.None))
                 {
                     Assert.StartsWith("文件创建失败", Download(app, dance, saved, "OK"));
@@ -182,7 +185,7 @@ namespace PlayerUI.Tests
                 string name = null;
                 Func<Form, bool> answer = delegate(Form about)
                 {
-                    name = about.Controls["LabName"].Text;
+                    name = about.Controls["LabName"].Text + " " + about.Controls["LabVersion"].Text;
                     return TestApp.ClickButton(about, "NBtnOK");
                 };
                 app.Answer(answer);
@@ -190,7 +193,7 @@ namespace PlayerUI.Tests
                 app.Answer(answer);
                 TestApp.Call(form, "WndProc", Message.Create(form.Handle, 274, new IntPtr(123452), IntPtr.Zero));
                 Assert.Equal(new[] { "关于嗨嗨", "关于嗨嗨" }, app.Seen.ToArray());
-                Assert.Equal("嗨嗨DJ舞曲播放器 2010", name);
+                Assert.Equal("嗨嗨DJ舞曲播放器 2010 版本:1.0.0", name);
             }
         }
     }

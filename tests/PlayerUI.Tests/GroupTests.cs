@@ -41,8 +41,11 @@ namespace PlayerUI.Tests
                 app.Start();
                 app.AddFiles(app.Wav("a.wav", 30, "a", ""), app.Wav("b.wav", 30, "b", ""), app.Wav("c.wav", 30, "c", ""));
 
+                // Under Mono a control whose window is made before it is shown never shows.
+                Assert.False(app.Groups.IsHandleCreated);
                 app.Click("NBtnListGroup");
                 Assert.True(app.Groups.Visible);
+                Assert.True(app.Groups.IsHandleCreated);
                 Assert.Equal(0, app.List.Count);
                 app.Click("新建列表ToolStripMenuItem");
                 Rename(app, "新建列表");
