@@ -31,18 +31,14 @@ namespace PlayerUI.Tests
                 app.Start(text);
                 app.AnswerMessage("OK");
                 app.Restart();
-                app.Form.Close();
-                app.Form.Dispose();
                 app.AnswerMessage("OK");
-                app.Start(Path.Combine(app.Dir, "gone.mp3"));
+                app.Restart(Path.Combine(app.Dir, "gone.mp3"));
                 Assert.Equal(new[] { "嗨嗨2010,文件类型不支持", "嗨嗨2010" }, app.Seen.ToArray());
                 Assert.Equal(0, app.List.Count);
 
                 string bad = Path.Combine(app.Dir, "bad.mp3");
                 File.WriteAllText(bad, "not audio");
-                app.Form.Close();
-                app.Form.Dispose();
-                Assert.True(app.Start(bad).Visible);
+                Assert.True(app.Restart(bad).Visible);
                 Assert.Equal(new[] { "bad", "00:00" }, new[] { app.List.MusicList[0].Title, app.List.MusicList[0].Duration });
             }
         }

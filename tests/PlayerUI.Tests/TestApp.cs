@@ -51,11 +51,11 @@ namespace PlayerUI.Tests
         }
 
         /// <summary>Closes the running program and starts it again on the same files.</summary>
-        public HHMainMusicForm Restart()
+        public HHMainMusicForm Restart(params string[] args)
         {
             Form.Close();
             Form.Dispose();
-            return Start();
+            return Start(args);
         }
 
         public void Dispose()
