@@ -33,6 +33,7 @@ namespace ControlLib
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+                this._g.Dispose();
             }
             base.Dispose(disposing);
         }

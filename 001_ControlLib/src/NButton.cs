@@ -50,16 +50,26 @@ namespace ControlLib
         {
             if (!base.IsDisposed && base.IsHandleCreated && (styleImg != null))
             {
-                Graphics graphics = base.CreateGraphics();
-                graphics.DrawImage(styleImg, new RectangleF((float) 0f, (float) 0f, (float) base.Width, (float) base.Height));
+                using (Graphics graphics = base.CreateGraphics())
+                {
+                    graphics.DrawImage(styleImg, new RectangleF((float) 0f, (float) 0f, (float) base.Width, (float) base.Height));
+                }
                 // The Region is rebuilt on every draw to clip the control to the ellipse inside
-                // its bounds. Setting IsRound back to false leaves the last Region in place.
+                // its bounds, and the one it replaces is released. Setting IsRound back to false
+                // leaves the last Region in place.
                 if (this._isRound)
                 {
-                    GraphicsPath path = new GraphicsPath();
-                    path.AddEllipse(0, 0, base.Width - 1, base.Height - 1);
-                    path.CloseFigure();
-                    base.Region = new System.Drawing.Region(path);
+                    using (GraphicsPath path = new GraphicsPath())
+                    {
+                        path.AddEllipse(0, 0, base.Width - 1, base.Height - 1);
+                        path.CloseFigure();
+                        System.Drawing.Region oldRegion = base.Region;
+                        base.Region = new System.Drawing.Region(path);
+                        if (oldRegion != null)
+                        {
+                            oldRegion.Dispose();
+                        }
+                    }
                 }
             }
         }
@@ -155,14 +165,18 @@ namespace ControlLib
             {
                 return this._disabledImg;
             }
-            // Each image setter redraws at once through a new Graphics, so the change shows
-            // without waiting for a paint message; before the window exists there is nothing to draw.
+            // Each image setter redraws at once through a new Graphics, released after the draw, so
+            // the change shows without waiting for a paint message; before the window exists there
+            // is nothing to draw.
             set
             {
                 this._disabledImg = value;
                 if (base.IsHandleCreated)
                 {
-                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                    using (Graphics graphics = base.CreateGraphics())
+                    {
+                        this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+                    }
                 }
             }
         }
@@ -179,7 +193,10 @@ namespace ControlLib
                 this._defaultImg = value;
                 if (base.IsHandleCreated)
                 {
-                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                    using (Graphics graphics = base.CreateGraphics())
+                    {
+                        this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+                    }
                 }
             }
         }
@@ -196,7 +213,10 @@ namespace ControlLib
                 this._downImg = value;
                 if (base.IsHandleCreated)
                 {
-                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                    using (Graphics graphics = base.CreateGraphics())
+                    {
+                        this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+                    }
                 }
             }
         }
@@ -213,7 +233,10 @@ namespace ControlLib
                 this._moveImg = value;
                 if (base.IsHandleCreated)
                 {
-                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                    using (Graphics graphics = base.CreateGraphics())
+                    {
+                        this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+                    }
                 }
             }
         }

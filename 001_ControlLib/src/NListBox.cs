@@ -26,7 +26,10 @@ namespace ControlLib
                 _musiclist = value;
                 // Each change redraws at once on a Graphics from CreateGraphics instead of waiting
                 // for a Paint message.
-                OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+                using (Graphics graphics = CreateGraphics())
+                {
+                    OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+                }
             }
         }
         /// <summary>
@@ -58,7 +61,10 @@ namespace ControlLib
                 if (value >= 0)
                 {
                     _listposition = value;
-                    OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+                    using (Graphics graphics = CreateGraphics())
+                    {
+                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+                    }
                     // Set IsListPositionEvent to false to scroll without raising
                     // ListPositionChange.
                     if (IsListPositionEvent)//判断触发条件
@@ -161,7 +167,10 @@ namespace ControlLib
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+            using (Graphics graphics = CreateGraphics())
+            {
+                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+            }
         }
 
         /// <summary>
@@ -169,7 +178,10 @@ namespace ControlLib
         /// </summary>
         public void OpenPaint()
         {
-            OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+            using (Graphics graphics = CreateGraphics())
+            {
+                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+            }
         }
 
         /// <summary>
@@ -179,12 +191,18 @@ namespace ControlLib
         public void Add(musicInfo music)
         {
             _musiclist.Add(music);
-            OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+            using (Graphics graphics = CreateGraphics())
+            {
+                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+            }
         }
         public void AddList(List<musicInfo> musicList)
         {
             _musiclist.AddRange(musicList);
-            OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+            using (Graphics graphics = CreateGraphics())
+            {
+                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+            }
         }
         /// <summary>
         /// 删除播放项
@@ -230,7 +248,10 @@ namespace ControlLib
                 else
                     ListPosition = Count - DisplayCount + 2;
             }
-            OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+            using (Graphics graphics = CreateGraphics())
+            {
+                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+            }
         }
         /// <summary>
         /// 清空播放列表
@@ -243,7 +264,10 @@ namespace ControlLib
             SelectIndex = -1;
             PlayPosition = -1;
             ListPosition = 0;
-            OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+            using (Graphics graphics = CreateGraphics())
+            {
+                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+            }
         }
         #region  只读属性
         /// <summary>
@@ -307,7 +331,8 @@ namespace ControlLib
                     // drawn.
                     if (j >= _listposition)
                     {
-                        Brush brush = new SolidBrush(ForeColor);
+                        SolidBrush foreBrush = new SolidBrush(ForeColor);
+                        Brush brush = foreBrush;
                         int y = _rowHeight;
                         SizeF tmpFF = g.MeasureString("文字", Font);
                         // This is the vertical offset that centres text in the 20 pixel row. A 12
@@ -340,14 +365,14 @@ namespace ControlLib
                             }
                             else if (music.State == 3)
                             {
-                                brush = new SolidBrush(Color.Red);
+                                brush = Brushes.Red;
                                 x = (_idWidth - (int)g.MeasureString(Convert.ToString(j + 1), Font).Width) / 2;
                                 g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + tmep));
                             }
                             else if (music.State == 23)
                             {
                                 g.FillRectangle(_downBrush, new Rectangle(0, (j - _listposition) * _rowHeight, Width, _rowHeight));
-                                brush = new SolidBrush(Color.Red);
+                                brush = Brushes.Red;
                                 x = (_idWidth - (int)g.MeasureString(Convert.ToString(j + 1), Font).Width) / 2;
                                 g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + tmep));
                             }
@@ -368,6 +393,7 @@ namespace ControlLib
                             g.DrawString(str, Font, brush, new PointF(_idWidth + _titleWidth, (j - _listposition) * _rowHeight + tmep));
                         }
                         g.DrawString(music.Duration, Font, brush, new PointF(_idWidth + _titleWidth + (Width > 190 ? _authorWidth : 0), (j - _listposition) * _rowHeight + tmep));
+                        foreBrush.Dispose();
                     }
                     j++;
                     // Stop once the last row that fits on screen has been drawn.
@@ -378,26 +404,31 @@ namespace ControlLib
                 }
 
                 ColorConverter blackConverter = new ColorConverter();
-                g.DrawLines(new Pen(new SolidBrush((Color)blackConverter.ConvertFromString("#878888"))),//灰黑色左边线
+                using (Pen linePen = new Pen((Color)blackConverter.ConvertFromString("#878888")))
+                {
+                    g.DrawLines(linePen,//灰黑色左边线
                         new Point[] 
                         {
                             new Point(0, 0), 
                             new Point(0, Height - 1),                            
                         });
-                g.DrawLines(new Pen(new SolidBrush((Color)blackConverter.ConvertFromString("#878888"))),//灰黑色右边线
+                    g.DrawLines(linePen,//灰黑色右边线
                         new Point[] 
                         {
                             new Point(Width - 1, Height - 1), 
                             new Point(Width - 1, 0)
                         });
+                }
 
                 // The dashed line marks the top edge of the drop row. A MoveIndex equal to Count
                 // draws it below the last item.
                 if (_mouseDrag == true && MoveIndex > -1)
                 {
-                    Pen pen = new Pen(new SolidBrush((Color)blackConverter.ConvertFromString("#000000")), 1f);
-                    pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-                    g.DrawLine(pen, new Point(0, (MoveIndex - ListPosition) * _rowHeight), new Point(Width, (MoveIndex - ListPosition) * _rowHeight));
+                    using (Pen pen = new Pen((Color)blackConverter.ConvertFromString("#000000"), 1f))
+                    {
+                        pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
+                        g.DrawLine(pen, new Point(0, (MoveIndex - ListPosition) * _rowHeight), new Point(Width, (MoveIndex - ListPosition) * _rowHeight));
+                    }
                 }
                 g.Save();
                 e.Graphics.DrawImage(bmp, new Point(0, 0));
@@ -493,7 +524,10 @@ namespace ControlLib
                     {
                         ListPosition = _selectIndex;
                     }
-                    OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+                    using (Graphics graphics = CreateGraphics())
+                    {
+                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+                    }
                 }
             }
         }
@@ -550,9 +584,16 @@ namespace ControlLib
                     {
                         _musiclist[i].State = 1;
                     }
+                    else if (_musiclist[i].State == 23)
+                    {
+                        _musiclist[i].State = 3;
+                    }
                 }
             }
-            OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+            using (Graphics graphics = CreateGraphics())
+            {
+                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+            }
         }
 
 
@@ -616,7 +657,10 @@ namespace ControlLib
                     {
                         ListPosition = _playPosition - DisplayCount + 2;
                     }
-                    OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+                    using (Graphics graphics = CreateGraphics())
+                    {
+                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+                    }
                 }
             }
         }
@@ -638,7 +682,10 @@ namespace ControlLib
                 _musiclist[_selectIndex].State = 1;
                 _playPosition = _selectIndex;
                 _selectIndex = -1;//取消选择状态
-                OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+                using (Graphics graphics = CreateGraphics())
+                {
+                    OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+                }
             }
         }
 
@@ -741,18 +788,27 @@ namespace ControlLib
                     {
                         _moveIndex = _musiclist.Count;
                     }
+                    // The drag cursor is built once, when the drag starts. If it cannot be built,
+                    // the current cursor is kept.
+                    if (!_mouseDrag)
+                    {
+                        try
+                        {
+                            using (System.IO.Stream ioStream = new System.IO.MemoryStream(Properties.Resources.DRAGMOVE))
+                            {
+                                Cursor = new Cursor(ioStream);
+                            }
+                        }
+                        catch
+                        {
+                        }
+                    }
                     _mouseDrag = true;
-                    // If the drag cursor cannot be built, the current cursor is kept.
-                    try
-                    {
-                        System.IO.Stream ioStream = new System.IO.MemoryStream(Properties.Resources.DRAGMOVE);
-                        Cursor = new Cursor(ioStream);
-                    }
-                    catch
-                    {
-                    }
 
-                    OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+                    using (Graphics graphics = CreateGraphics())
+                    {
+                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+                    }
 
                 }
             }
@@ -815,7 +871,10 @@ namespace ControlLib
                 }
                 // The cursor is reset even when the move throws.
                 Cursor = Cursors.Default;
-                OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width, Height)));
+                using (Graphics graphics = CreateGraphics())
+                {
+                    OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
+                }
             }
         }
 

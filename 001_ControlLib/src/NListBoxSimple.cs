@@ -147,7 +147,7 @@ namespace ControlLib
             _editIndex = index;
             TxtEdit.Width = this.Width - this.Margin.Right - 1;
             TxtEdit.Height = this.RowHeight;
-            TxtEdit.Left = this.Left;
+            TxtEdit.Left = 0;
             // Rows are positioned relative to Listposition, so the editor sits over the row as
             // currently scrolled.
             TxtEdit.Top = this.Margin.Top + (index - this.Listposition) * _rowHeight + 1;
@@ -205,9 +205,12 @@ namespace ControlLib
                     this.SelectIndexChange.Invoke();
                 }
                 //加载自定义事件
-                this.OnPaint(new PaintEventArgs(
-                    this.CreateGraphics(),
-                    new Rectangle(0, 0, this.Width, this.Height)));
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(
+                        graphics,
+                        new Rectangle(0, 0, this.Width, this.Height)));
+                }
             }
         }
         /// <summary>
@@ -235,9 +238,12 @@ namespace ControlLib
                     //加载自定义事件
                     if (this.IsHandleCreated)
                     {
-                        this.OnPaint(new PaintEventArgs(
-                            this.CreateGraphics(),
-                            new Rectangle(0, 0, this.Width, this.Height)));
+                        using (Graphics graphics = this.CreateGraphics())
+                        {
+                            this.OnPaint(new PaintEventArgs(
+                                graphics,
+                                new Rectangle(0, 0, this.Width, this.Height)));
+                        }
                     }
                 }
             }
@@ -286,9 +292,12 @@ namespace ControlLib
                     //加载自定义事件
                     if (this.IsHandleCreated)
                     {
-                        this.OnPaint(new PaintEventArgs(
-                            this.CreateGraphics(),
-                            new Rectangle(0, 0, this.Width, this.Height)));
+                        using (Graphics graphics = this.CreateGraphics())
+                        {
+                            this.OnPaint(new PaintEventArgs(
+                                graphics,
+                                new Rectangle(0, 0, this.Width, this.Height)));
+                        }
                     }
                 }
             }
@@ -378,9 +387,12 @@ namespace ControlLib
                 SelectIndex = -1;
             }
             //加载自定义事件
-            this.OnPaint(new PaintEventArgs(
-                this.CreateGraphics(),
-                new Rectangle(0, 0, this.Width, this.Height)));
+            using (Graphics graphics = this.CreateGraphics())
+            {
+                this.OnPaint(new PaintEventArgs(
+                    graphics,
+                    new Rectangle(0, 0, this.Width, this.Height)));
+            }
         }
         protected override void OnMouseMove(MouseEventArgs e)
         {
@@ -419,19 +431,28 @@ namespace ControlLib
                     {
                         _moveIndex = Items.Count;
                     }
+                    // The drag cursor is built once, when the drag starts.
+                    if (!_mouseDrag)
+                    {
+                        try
+                        {
+                            using (MemoryStream ms = new MemoryStream(ControlLib.Properties.Resources.DRAGMOVE))
+                            {
+                                this.Cursor = new Cursor(ms);
+                            }
+                        }
+                        catch
+                        {
+                        }
+                    }
                     _mouseDrag = true;
-                    try
-                    {
-                        MemoryStream ms = new MemoryStream(ControlLib.Properties.Resources.DRAGMOVE);
-                        this.Cursor = new Cursor(ms);
-                    }
-                    catch
-                    {
-                    }
                     //加载自定义事件
-                    this.OnPaint(new PaintEventArgs(
-                        this.CreateGraphics(),
-                        new Rectangle(0, 0, this.Width, this.Height)));
+                    using (Graphics graphics = this.CreateGraphics())
+                    {
+                        this.OnPaint(new PaintEventArgs(
+                            graphics,
+                            new Rectangle(0, 0, this.Width, this.Height)));
+                    }
                 }
             }
             else
@@ -477,9 +498,12 @@ namespace ControlLib
                 }
                 this.Cursor = Cursors.Default;
                 //加载自定义事件
-                this.OnPaint(new PaintEventArgs(
-                    this.CreateGraphics(),
-                    new Rectangle(0, 0, this.Width, this.Height)));
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(
+                        graphics,
+                        new Rectangle(0, 0, this.Width, this.Height)));
+                }
             }
         }
         protected override void OnMouseWheel(MouseEventArgs e)
@@ -516,9 +540,12 @@ namespace ControlLib
             {
                 this.Listposition -= 1;
                 //加载自定义事件
-                this.OnPaint(new PaintEventArgs(
-                    this.CreateGraphics(),
-                    new Rectangle(0, 0, this.Width, this.Height)));
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(
+                        graphics,
+                        new Rectangle(0, 0, this.Width, this.Height)));
+                }
             }
         }
         /// <summary>
@@ -531,9 +558,12 @@ namespace ControlLib
             {
                 this.Listposition += 1;
                 //加载自定义事件
-                this.OnPaint(new PaintEventArgs(
-                    this.CreateGraphics(),
-                    new Rectangle(0, 0, this.Width, this.Height)));
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(
+                        graphics,
+                        new Rectangle(0, 0, this.Width, this.Height)));
+                }
             }
         }
         /// <summary>

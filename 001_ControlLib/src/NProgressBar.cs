@@ -57,8 +57,8 @@ namespace ControlLib
         public NProgressBar()
         {
             this.InitializeComponent();
-            // The brushes are built once from the colours at construction; changing BackColor or
-            // ForegColor afterwards does not rebuild them.
+            // The brushes are built from the colours at construction; changing BackColor afterwards
+            // does not rebuild them, and ForegColor rebuilds the foreground brush.
             this._bgBrush = new SolidBrush(this.BackColor);
             this._fgBrush = new SolidBrush(this.ForegColor);
             // A blank 10×10 bitmap, drawn scaled to 8×8 as the Style2 handle until HandleBrush is
@@ -86,7 +86,10 @@ namespace ControlLib
                 // foreground, so the played part covers it.
                 float width = (((float) this._attachValue) / ((float) this._maxValue)) * this.Width;
                 ColorConverter converter = new ColorConverter();
-                graphics.FillRectangle(new SolidBrush((Color) converter.ConvertFromString("#436B3C")), (float) 0f, (float) ((this.Height / 2) - 1), width, 2f);
+                using (Brush attachBrush = new SolidBrush((Color) converter.ConvertFromString("#436B3C")))
+                {
+                    graphics.FillRectangle(attachBrush, (float) 0f, (float) ((this.Height / 2) - 1), width, 2f);
+                }
             }
             float num2 = 0f;
             num2 = (((float) this._value) / ((float) this._maxValue)) * this.Width;
@@ -97,14 +100,21 @@ namespace ControlLib
                 // lies over the fill, so that it stands out from what is behind it.
                 if (this._xyMouseDown.X > num2)
                 {
-                    graphics.DrawLine(new Pen(new SolidBrush(Color.White), (float) 3f), this._xyMouseDown.X, 0, this._xyMouseDown.X, this.Height);
+                    using (Pen pen = new Pen(Color.White, (float) 3f))
+                    {
+                        graphics.DrawLine(pen, this._xyMouseDown.X, 0, this._xyMouseDown.X, this.Height);
+                    }
                 }
                 else
                 {
-                    graphics.DrawLine(new Pen(this._bgBrush, (float) 3f), this._xyMouseDown.X, 0, this._xyMouseDown.X, this.Height);
+                    using (Pen pen = new Pen(this._bgBrush, (float) 3f))
+                    {
+                        graphics.DrawLine(pen, this._xyMouseDown.X, 0, this._xyMouseDown.X, this.Height);
+                    }
                 }
             }
             graphics.Save();
+            graphics.Dispose();
             return image;
         }
 
@@ -123,6 +133,7 @@ namespace ControlLib
             width = (width > (this.Width - 4)) ? (this.Width - 4) : width;
             graphics.DrawImage(this._handleBrush, (float) (width - 4f), (float) 0f, (float) 8f, (float) 8f);
             graphics.Save();
+            graphics.Dispose();
             return image;
         }
 
@@ -158,7 +169,10 @@ namespace ControlLib
                 // MaxValue, for example x = 200 gives 125, which the Value setter ignores.
                 this.Value = (int) ((((float) e.X) / ((float) base.Width)) * this._maxValue);
             }
-            this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+            using (Graphics graphics = base.CreateGraphics())
+            {
+                this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+            }
         }
 
         private void NProgressBar_MouseMove(object sender, MouseEventArgs e)
@@ -172,7 +186,10 @@ namespace ControlLib
                 {
                     this.Value = (int) ((((float) e.X) / ((float) base.Width)) * this._maxValue);
                 }
-                this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                using (Graphics graphics = base.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+                }
             }
         }
 
@@ -186,7 +203,10 @@ namespace ControlLib
             {
                 this.onValueChangeByMouseClick();
             }
-            this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+            using (Graphics graphics = base.CreateGraphics())
+            {
+                this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+            }
         }
 
         /// <summary>
@@ -218,16 +238,22 @@ namespace ControlLib
         {
             if (this.fgBrush == null)
             {
-                // FgBrush must be a TextureBrush before the timer is enabled. The default
-                // SolidBrush makes this cast throw. The brush is cached on the first tick, so
-                // replacing FgBrush later does not change what is animated.
-                this.fgBrush = (TextureBrush) this._fgBrush;
+                // Only a TextureBrush slides; with any other FgBrush the ticks just repaint. The
+                // brush is cached on the first tick, so replacing FgBrush later does not change
+                // what is animated.
+                this.fgBrush = this._fgBrush as TextureBrush;
             }
             // TranslateTransform adds to the brush's existing offset. The steps run 0, -1 … -7 and
             // then repeat -5, -6, -7, so the texture keeps sliding left at 40 ms per tick.
             this.tr = (this.tr == -8) ? -5 : this.tr;
-            this.fgBrush.TranslateTransform((float) this.tr, (float) 0f);
-            this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+            if (this.fgBrush != null)
+            {
+                this.fgBrush.TranslateTransform((float) this.tr, (float) 0f);
+            }
+            using (Graphics graphics = base.CreateGraphics())
+            {
+                this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+            }
             this.tr--;
         }
 
@@ -251,7 +277,10 @@ namespace ControlLib
                 if ((value >= 0) && (value <= this._maxValue))
                 {
                     this._attachValue = value;
-                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                    using (Graphics graphics = base.CreateGraphics())
+                    {
+                        this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+                    }
                 }
             }
         }
@@ -279,6 +308,7 @@ namespace ControlLib
             set
             {
                 this._foregColor = value;
+                this._fgBrush = new SolidBrush(value);
             }
         }
 
@@ -330,9 +360,9 @@ namespace ControlLib
             }
             set
             {
-                // Zero is accepted, which makes every value/MaxValue ratio below infinite or NaN.
-                // Lowering the maximum does not clamp Value or AttachValue.
-                if (value >= 0)
+                // Zero and below are ignored, as every value/MaxValue ratio would be infinite or
+                // NaN. Lowering the maximum does not clamp Value or AttachValue.
+                if (value > 0)
                 {
                     this._maxValue = value;
                 }
@@ -368,7 +398,10 @@ namespace ControlLib
                 if ((value >= 0) && (value <= this._maxValue))
                 {
                     this._value = value;
-                    this.OnPaint(new PaintEventArgs(base.CreateGraphics(), new Rectangle(0, 0, base.Width, base.Height)));
+                    using (Graphics graphics = base.CreateGraphics())
+                    {
+                        this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
+                    }
                     if (this.onValueChange != null)
                     {
                         this.onValueChange();

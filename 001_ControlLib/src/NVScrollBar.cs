@@ -68,12 +68,19 @@ namespace ControlLib
             get { return _maxValue; }
             set
             {
-                // _value is not clamped to the new maximum, and ValueChange is not raised here.
+                // A _value past the new maximum is brought down to it, which raises ValueChange.
                 _maxValue = value;
+                if (_value > _maxValue)
+                {
+                    Value = _maxValue;
+                }
                 //加载自定义事件
-                this.OnPaint(new PaintEventArgs(
-                    this.CreateGraphics(),
-                    new Rectangle(0,0,this.Width,this.Height)));
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(
+                        graphics,
+                        new Rectangle(0, 0, this.Width, this.Height)));
+                }
             }
         }
         /// <summary>
@@ -84,8 +91,9 @@ namespace ControlLib
             get { return _value; }
             set
             {
-                // Out-of-range values are dropped silently, and no event is raised for them.
-                if (value >= 0 && value <= _maxValue)
+                // Out-of-range and unchanged values are dropped silently, and no event is raised
+                // for them.
+                if (value >= 0 && value <= _maxValue && value != _value)
                 {
                     _value = value;
                     // While dragging, MouseMove places the handle itself and repaints. Repainting
@@ -93,9 +101,12 @@ namespace ControlLib
                     if (!_isMouseDownAndMove)
                     {
                         //加载自定义事件
-                        this.OnPaint(new PaintEventArgs(
-                            this.CreateGraphics(),
-                            new Rectangle(0, 0, this.Width, this.Height)));
+                        using (Graphics graphics = this.CreateGraphics())
+                        {
+                            this.OnPaint(new PaintEventArgs(
+                                graphics,
+                                new Rectangle(0, 0, this.Width, this.Height)));
+                        }
                     }
                     //当滚动条当前值改变时引发事件
                     if (this.ValueChange != null)
@@ -215,9 +226,12 @@ namespace ControlLib
                 _isMouseDownAndMove = true;
                 _mouseDownY = e.Y;
                 //加载自定义事件
-                this.OnPaint(new PaintEventArgs(
-                    this.CreateGraphics(),
-                    new Rectangle(0, 0, this.Width, this.Height)));
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(
+                        graphics,
+                        new Rectangle(0, 0, this.Width, this.Height)));
+                }
             }
             else
             {
@@ -281,9 +295,12 @@ namespace ControlLib
                     Value = beginHeight / (int)((float)this.Height / (this._maxValue + 1));
                 }
                 //加载自定义事件
-                this.OnPaint(new PaintEventArgs(
-                    this.CreateGraphics(),
-                    new Rectangle(0, 0, this.Width, this.Height)));
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    this.OnPaint(new PaintEventArgs(
+                        graphics,
+                        new Rectangle(0, 0, this.Width, this.Height)));
+                }
             }
         }
         /// <summary>
@@ -295,9 +312,12 @@ namespace ControlLib
             // Value, so the handle snaps to the nearest step.
             _isMouseDownAndMove = false;
             //加载自定义事件
-            this.OnPaint(new PaintEventArgs(
-                this.CreateGraphics(),
-                new Rectangle(0, 0, this.Width, this.Height)));
+            using (Graphics graphics = this.CreateGraphics())
+            {
+                this.OnPaint(new PaintEventArgs(
+                    graphics,
+                    new Rectangle(0, 0, this.Width, this.Height)));
+            }
         }
     }
 }

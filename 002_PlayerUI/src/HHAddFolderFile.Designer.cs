@@ -24,6 +24,7 @@ namespace PlayerUI
             if (disposing && (components != null))
             {
                 components.Dispose();
+                playerHelper.close();
             }
             base.Dispose(disposing);
         }
@@ -110,8 +111,16 @@ namespace PlayerUI
             catch { }
             foreach (FileInfo fi in allFile)
             {
-                ProgressBarFolder.Value += 1;
-                Text = "正在扫描..." + ((int)((float)ProgressBarFolder.Value / (float)ProgressBarFolder.Maximum * 100)).ToString() + "%";
+                // The scan runs on its own thread; the dialog's controls are set on the dialog's
+                // thread. A file added since the count does not take the bar past its maximum.
+                Invoke((MethodInvoker)delegate
+                {
+                    if (ProgressBarFolder.Value < ProgressBarFolder.Maximum)
+                    {
+                        ProgressBarFolder.Value += 1;
+                    }
+                    Text = "正在扫描..." + ((int)((float)ProgressBarFolder.Value / (float)ProgressBarFolder.Maximum * 100)).ToString() + "%";
+                });
                 if (IsExt(fi.Name))
                 {
                     try
@@ -155,7 +164,6 @@ namespace PlayerUI
 
         private void HHAddFolderFile_Load(object sender, EventArgs e)
         {
-            CheckForIllegalCrossThreadCalls = false;//忽略灰指令
             Thread addThread = new Thread(LoadFolderFiles);
             addThread.Start();
 
@@ -164,11 +172,18 @@ namespace PlayerUI
 
         void LoadFolderFiles()
         {
-            int fileCount = 0;
-            GetDirFileCount(_dir, ref fileCount);
-            ProgressBarFolder.Maximum = fileCount;
-            ShowFolderAllFile(_dir, ref _songList);
-            this.DialogResult = DialogResult.OK;
+            try
+            {
+                int fileCount = 0;
+                GetDirFileCount(_dir, ref fileCount);
+                Invoke((MethodInvoker)delegate { ProgressBarFolder.Maximum = fileCount; });
+                ShowFolderAllFile(_dir, ref _songList);
+                Invoke((MethodInvoker)delegate { this.DialogResult = DialogResult.OK; });
+            }
+            catch (InvalidOperationException)
+            {
+                // The dialog was closed before the scan ended; its result is not used.
+            }
         }
 
 

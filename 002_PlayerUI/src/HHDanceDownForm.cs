@@ -101,7 +101,7 @@ namespace PlayerUI
             labels.Add(LabDownProgress);
             labels.Add(LabDownSize);
             labels.Add(LabDownSpeed);
-            // Runs on the worker thread and relies on cross-thread checks being off.
+            // Runs on the worker thread; the bar and labels are set on the form's thread.
             down.httpDownFile(_dancePath, _downSavePath, NProgressDown, labels);
 
 
@@ -123,6 +123,12 @@ namespace PlayerUI
         /// </summary>
         void down_Error(int errorCode)
         {
+            // Raised on the worker thread; the message and the close run on the form's thread.
+            if (InvokeRequired)
+            {
+                Invoke(new CommomCode.HttpDownLoad.ErrorEventHandler(down_Error), errorCode);
+                return;
+            }
             switch (errorCode)
             {
                 case 1:
@@ -161,8 +167,6 @@ namespace PlayerUI
         private void HHDanceDownForm_Shown(object sender, EventArgs e)
         {
             addThread = new Thread(StartDownload);
-            // This is static; it must be off before the worker touches any label.
-            CheckForIllegalCrossThreadCalls = false;//忽略灰指令
             addThread.IsBackground = true;          //运行线程后台化
             addThread.Start();
         }

@@ -70,9 +70,8 @@ namespace PlayerUI
                 foreach (string filename in OpenFileDialog.FileNames)
                 {
 
-                    if (IsExt(filename))
+                    if (IsExt(filename) && AddUrl(filename))
                     {
-                        AddUrl(filename);
                         count++;
                         // Only the first accepted file is started; later ones are only appended.
                         if (count == 1)
@@ -216,13 +215,13 @@ namespace PlayerUI
         {
             // Reports the entry at the current play position. The request waits at most 4000 ms
             // and every failure is swallowed, so a report never interrupts playback.
-            Uri uri = new Uri(PlayerUI.CommomCode.Web.WebServerSiteUrl + "/ajaxact.aspx?act=danceplay&&id=" + NListPlay.MusicList[NListPlay.PlayPosition].ID.ToString());
             WebRequest webObj;
             try
             {
+                Uri uri = new Uri(PlayerUI.CommomCode.Web.WebServerSiteUrl + "/ajaxact.aspx?act=danceplay&&id=" + NListPlay.MusicList[NListPlay.PlayPosition].ID.ToString());
                 webObj = WebRequest.Create(uri);
                 webObj.Timeout = 4000;
-                webObj.GetResponse();
+                webObj.GetResponse().Close();
             }
             catch
             { }
@@ -286,7 +285,10 @@ namespace PlayerUI
              MainPlayListPosition(NListPlay.Count - 1);
          }
 
-        private void AddUrl(string url)
+        /// <summary>
+        /// Returns false when the helper cannot read the file; nothing is added then.
+        /// </summary>
+        private bool AddUrl(string url)
         {
             try
             {
@@ -303,9 +305,12 @@ namespace PlayerUI
                 temp.Title = media.name;
                 NListPlay.Add(temp);
                 SetScrollBar(); 
+                return true;
             }
             catch
-            { }
+            {
+                return false;
+            }
         }
          public void AddMusicInfo(Entity.musicInfo newMusicInfo)
         {
@@ -360,10 +365,10 @@ namespace PlayerUI
             try
             {
                 IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                Stream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
-                Dictionary<string, List<Entity.musicInfo>> returnobj = (Dictionary<string, List<Entity.musicInfo>>)formatter.Deserialize(stream);
-                stream.Close();
-                return returnobj;
+                using (Stream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    return (Dictionary<string, List<Entity.musicInfo>>)formatter.Deserialize(stream);
+                }
             }
             catch
             {
@@ -459,10 +464,10 @@ namespace PlayerUI
         private List<Entity.musicInfo> ReadMainList(string filename)
         {
             IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            Stream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
-            List<Entity.musicInfo> returnobj = (List<Entity.musicInfo>)formatter.Deserialize(stream);
-            stream.Close();
-            return returnobj;
+            using (Stream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                return (List<Entity.musicInfo>)formatter.Deserialize(stream);
+            }
         }
         /// <summary>
         /// FileMode.Create replaces any existing file.

@@ -170,6 +170,7 @@ namespace PlayerUI
         /// <param name="e"></param>
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             // When minimized, the taskbar button is hidden and the menu item turns into a restore
             // action.
             if (this.WindowState == FormWindowState.Minimized)
@@ -504,10 +505,9 @@ namespace PlayerUI
                 string urlExName = url.Split(new char[] { '.' })[url.Split(new char[] { '.' }).Length - 1].ToLower();
                 if (urlExName == "mp3" || urlExName == "wma" || urlExName == "rm")
                 {
-                    AddUrl(((Array)e.Data.GetData(DataFormats.FileDrop)).GetValue(i).ToString());
-                    // Only when the first dropped file is accepted is the last list entry
-                    // selected; if that file is skipped, nothing is selected.
-                    if (i == 0)
+                    // Only when the first dropped file is accepted and read is the last list
+                    // entry played; if that file is skipped, nothing is played.
+                    if (AddUrl(((Array)e.Data.GetData(DataFormats.FileDrop)).GetValue(i).ToString()) && i == 0)
                     {
                         MainPlayListPosition((this.NListPlay.Count - 1));
                     }
@@ -544,9 +544,11 @@ namespace PlayerUI
                 // type throws into the catch, but values applied before the failure remain.
                 IFormatter binFormat = new BinaryFormatter();
                 binFormat.Binder = new AppConfigBinder();
-                Stream appConfigFileStream = new FileStream(Application.StartupPath + "\\AppConfig.Bin", FileMode.Open, FileAccess.Read, FileShare.Read);
-                Hashtable appConfigHashTable = (Hashtable)binFormat.Deserialize(appConfigFileStream);
-                appConfigFileStream.Close();
+                Hashtable appConfigHashTable;
+                using (Stream appConfigFileStream = new FileStream(Application.StartupPath + "\\AppConfig.Bin", FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    appConfigHashTable = (Hashtable)binFormat.Deserialize(appConfigFileStream);
+                }
 
                 // 应用配置
                 NPVolume.Value = (int)appConfigHashTable["Volume"];
@@ -756,6 +758,11 @@ namespace PlayerUI
 
         private void NIcon_DoubleClick(object sender, EventArgs e)
         {
+            // A minimized window is restored first, as the 最小化 item's restore does.
+            if (WindowState == FormWindowState.Minimized)
+            {
+                最小化ToolStripMenuItem_Click(sender, e);
+            }
             // Toggling TopMost brings the window to the front without leaving it topmost.
             TopMost = true;
             TopLevel = true;

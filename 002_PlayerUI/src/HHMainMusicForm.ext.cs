@@ -708,10 +708,9 @@ namespace PlayerUI
                 string[] temp = OpenFileDialog.FileNames;
                 foreach (string list in temp)
                 {
-                    // Files that fail IsExt are skipped without notice.
-                    if (IsExt(list))
+                    // Files that fail IsExt or cannot be read are skipped without notice.
+                    if (IsExt(list) && AddUrl(list))
                     {
-                        AddUrl(list);
                         working++;
                         if (working == 1)
                         {

@@ -59,6 +59,16 @@ namespace WMPLib
             }
         }
 
+        /// <summary>
+        /// Lets go of the current source.
+        /// </summary>
+        public void close()
+        {
+            _url = string.Empty;
+            _currentMedia = null;
+            _playState = WMPPlayState.wmppsUndefined;
+        }
+
         public IWMPPlaylist currentPlaylist
         {
             get { return this; }

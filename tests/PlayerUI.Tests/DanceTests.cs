@@ -49,6 +49,10 @@ namespace PlayerUI.Tests
                 dance.ScriptInAdd("8|Other|DJ2|04:00|mp3/other.mp3");
                 Assert.Equal(new[] { "Remote", "Other" }, TestApp.Titles(app.List.MusicList));
                 Assert.Equal(0, app.List.PlayPosition);
+                // A play report that starts after a stop finds nothing playing and gives up quietly.
+                app.Click("NBtnPlayerStop");
+                Assert.Equal(-1, app.List.PlayPosition);
+                TestApp.Call(app.Form, "DancePlayCount");
 
                 // 下载到本地 of a row with only its ID opens the library on the dance's page.
                 app.SelectRow(1);
@@ -87,7 +91,7 @@ namespace PlayerUI.Tests
             }
             app.Answer(delegate(Form box)
             {
-                text = MessageText(box);
+                text = (box.InvokeRequired ? "shown off the window's thread: " : "") + MessageText(box);
                 HHDanceDownForm down = DownloadForm();
                 ControlLib.NProgressBar bar = TestApp.Get<ControlLib.NProgressBar>(down, "NProgressDown");
                 shown = new[] { bar.Value + "/" + bar.MaxValue, TestApp.Get<Label>(down, "LabDanceSize").Text, TestApp.Get<Label>(down, "LabDownProgress").Text, TestApp.Get<Label>(down, "LabDownSize").Text, TestApp.Get<Label>(down, "LabDownSpeed").Text.Substring(0, 5) };

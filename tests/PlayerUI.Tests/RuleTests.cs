@@ -92,6 +92,31 @@ namespace PlayerUI.Tests
                 list.Delete(19);
                 Assert.Equal(new[] { -1, 23 }, new[] { list.PlayPosition, list.SelectIndex });
             }
+            // A scroll bar whose maximum drops below its value comes down to the new maximum.
+            using (NVScrollBar bar = new NVScrollBar())
+            {
+                int changes = 0;
+                bar.ValueChange += delegate { changes++; };
+                bar.Value = 9;
+                bar.MaxValue = 5;
+                Assert.Equal(new[] { 5, 2 }, new[] { bar.Value, changes });
+            }
+        }
+
+        [Fact]
+        public void ProgressBarDrawsItsForegroundColourAndTicksWithAPlainBrush()
+        {
+            using (NProgressBar bar = new NProgressBar())
+            {
+                bar.ForegColor = Color.Red;
+                bar.Value = 50;
+                using (Bitmap image = bar.DrawStyle1())
+                {
+                    Assert.Equal(Color.Red.ToArgb(), image.GetPixel(10, 5).ToArgb());
+                }
+                bar.TimeCycEnabled();
+                TestApp.Call(bar, "TimeCyc_Tick", bar, EventArgs.Empty);
+            }
         }
 
         [Fact]

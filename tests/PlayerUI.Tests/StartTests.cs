@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Kernel;
 using PlayerUI.CommomCode;
@@ -42,6 +43,22 @@ namespace PlayerUI.Tests
                 Assert.False(dance.CkbLoad.Checked);
                 Assert.True(dance.Visible);
                 Assert.Equal("http://data2.example/", Web._webServerDataUrl);
+                Assert.Equal(new[] { "First Song" }, TestApp.Titles(app.List.MusicList));
+            }
+        }
+
+        [Fact]
+        public void ADamagedPlayListFileStartsEmptyAndIsWrittenAgain()
+        {
+            using (TestApp app = new TestApp())
+            {
+                string song = app.Wav("song.wav", 30, "First Song", "DJ One");
+                Directory.CreateDirectory(Path.Combine(Application.StartupPath, "PlayList"));
+                File.WriteAllText(Path.Combine(Application.StartupPath, "PlayList", "MainList.dat"), "damaged");
+                app.Start();
+                Assert.Equal(0, app.List.Count);
+                app.AddFiles(song);
+                app.Restart();
                 Assert.Equal(new[] { "First Song" }, TestApp.Titles(app.List.MusicList));
             }
         }

@@ -50,8 +50,12 @@ namespace PlayerUI.CommomCode
                 return;
             }
             long total = _response.ContentLength;
-            labels[0].Text = "舞曲大小:" + (total / 1024).ToString() + "KB";
-            bar.MaxValue = (int)total;
+            // The bar and labels belong to the window's thread, so they are set through Invoke.
+            bar.Invoke((MethodInvoker)delegate
+            {
+                labels[0].Text = "舞曲大小:" + (total / 1024).ToString() + "KB";
+                bar.MaxValue = (int)total;
+            });
             long downSize = 0;
             DateTime start = DateTime.Now;
             byte[] buffer = new byte[8192];
@@ -62,10 +66,13 @@ namespace PlayerUI.CommomCode
                 {
                     _fileStream.Write(buffer, 0, size);
                     downSize += size;
-                    bar.Value = (int)downSize;
-                    labels[1].Text = (total > 0 ? downSize * 100 / total : 0).ToString() + "%";
-                    labels[2].Text = "已下载大小:" + (downSize / 1024).ToString() + "KB";
-                    labels[3].Text = "下载速度:" + ((int)(downSize / 1024 / Math.Max((DateTime.Now - start).TotalSeconds, 0.001))).ToString() + "KB/s";
+                    bar.Invoke((MethodInvoker)delegate
+                    {
+                        bar.Value = (int)downSize;
+                        labels[1].Text = (total > 0 ? downSize * 100 / total : 0).ToString() + "%";
+                        labels[2].Text = "已下载大小:" + (downSize / 1024).ToString() + "KB";
+                        labels[3].Text = "下载速度:" + ((int)(downSize / 1024 / Math.Max((DateTime.Now - start).TotalSeconds, 0.001))).ToString() + "KB/s";
+                    });
                     size = _responseStream.Read(buffer, 0, buffer.Length);
                 }
             }
