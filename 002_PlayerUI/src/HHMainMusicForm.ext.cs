@@ -758,6 +758,8 @@ namespace PlayerUI
                         AppPlayListSave();
                     }
                 }
+                // A dialog shown modally is not disposed by closing it; this releases its player.
+                addFolder.Dispose();
             }
         }
 
