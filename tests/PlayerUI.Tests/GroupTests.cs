@@ -48,6 +48,8 @@ namespace PlayerUI.Tests
                 Assert.True(app.Groups.IsHandleCreated);
                 Assert.Equal(0, app.List.Count);
                 app.Click("新建列表ToolStripMenuItem");
+                // The editor sits on the row inside the list, wherever the list stands in its parent.
+                Assert.Equal(0, TestApp.Get<TextBox>(app.Groups, "TxtEdit").Left);
                 Rename(app, "新建列表");
                 app.Click("新建列表ToolStripMenuItem");
                 Rename(app, "新建列表1");
