@@ -26,10 +26,7 @@ namespace ControlLib
                 _musiclist = value;
                 // Each change redraws at once on a Graphics from CreateGraphics instead of waiting
                 // for a Paint message.
-                using (Graphics graphics = CreateGraphics())
-                {
-                    OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-                }
+                OpenPaint();
             }
         }
         /// <summary>
@@ -61,10 +58,7 @@ namespace ControlLib
                 if (value >= 0)
                 {
                     _listposition = value;
-                    using (Graphics graphics = CreateGraphics())
-                    {
-                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-                    }
+                    OpenPaint();
                     // Set IsListPositionEvent to false to scroll without raising
                     // ListPositionChange.
                     if (IsListPositionEvent)//判断触发条件
@@ -167,10 +161,7 @@ namespace ControlLib
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            using (Graphics graphics = CreateGraphics())
-            {
-                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-            }
+            OpenPaint();
         }
 
         /// <summary>
@@ -191,18 +182,12 @@ namespace ControlLib
         public void Add(musicInfo music)
         {
             _musiclist.Add(music);
-            using (Graphics graphics = CreateGraphics())
-            {
-                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-            }
+            OpenPaint();
         }
         public void AddList(List<musicInfo> musicList)
         {
             _musiclist.AddRange(musicList);
-            using (Graphics graphics = CreateGraphics())
-            {
-                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-            }
+            OpenPaint();
         }
         /// <summary>
         /// 删除播放项
@@ -248,10 +233,7 @@ namespace ControlLib
                 else
                     ListPosition = Count - DisplayCount + 2;
             }
-            using (Graphics graphics = CreateGraphics())
-            {
-                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-            }
+            OpenPaint();
         }
         /// <summary>
         /// 清空播放列表
@@ -264,10 +246,7 @@ namespace ControlLib
             SelectIndex = -1;
             PlayPosition = -1;
             ListPosition = 0;
-            using (Graphics graphics = CreateGraphics())
-            {
-                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-            }
+            OpenPaint();
         }
         #region  只读属性
         /// <summary>
@@ -290,6 +269,7 @@ namespace ControlLib
             // Rows are drawn into an off-screen bitmap and copied onto the control in one call.
             using (Bitmap bmp = new Bitmap(Width, Height))
             using (Graphics g = Graphics.FromImage(bmp))
+            using (SolidBrush foreBrush = new SolidBrush(ForeColor))
             {
                 int i;
                 for (i = 0; i < _displayCount; i++)
@@ -331,7 +311,6 @@ namespace ControlLib
                     // drawn.
                     if (j >= _listposition)
                     {
-                        SolidBrush foreBrush = new SolidBrush(ForeColor);
                         Brush brush = foreBrush;
                         int y = _rowHeight;
                         SizeF tmpFF = g.MeasureString("文字", Font);
@@ -393,7 +372,6 @@ namespace ControlLib
                             g.DrawString(str, Font, brush, new PointF(_idWidth + _titleWidth, (j - _listposition) * _rowHeight + tmep));
                         }
                         g.DrawString(music.Duration, Font, brush, new PointF(_idWidth + _titleWidth + (Width > 190 ? _authorWidth : 0), (j - _listposition) * _rowHeight + tmep));
-                        foreBrush.Dispose();
                     }
                     j++;
                     // Stop once the last row that fits on screen has been drawn.
@@ -524,10 +502,7 @@ namespace ControlLib
                     {
                         ListPosition = _selectIndex;
                     }
-                    using (Graphics graphics = CreateGraphics())
-                    {
-                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-                    }
+                    OpenPaint();
                 }
             }
         }
@@ -590,10 +565,7 @@ namespace ControlLib
                     }
                 }
             }
-            using (Graphics graphics = CreateGraphics())
-            {
-                OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-            }
+            OpenPaint();
         }
 
 
@@ -657,10 +629,7 @@ namespace ControlLib
                     {
                         ListPosition = _playPosition - DisplayCount + 2;
                     }
-                    using (Graphics graphics = CreateGraphics())
-                    {
-                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-                    }
+                    OpenPaint();
                 }
             }
         }
@@ -682,10 +651,7 @@ namespace ControlLib
                 _musiclist[_selectIndex].State = 1;
                 _playPosition = _selectIndex;
                 _selectIndex = -1;//取消选择状态
-                using (Graphics graphics = CreateGraphics())
-                {
-                    OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-                }
+                OpenPaint();
             }
         }
 
@@ -805,10 +771,7 @@ namespace ControlLib
                     }
                     _mouseDrag = true;
 
-                    using (Graphics graphics = CreateGraphics())
-                    {
-                        OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-                    }
+                    OpenPaint();
 
                 }
             }
@@ -871,10 +834,7 @@ namespace ControlLib
                 }
                 // The cursor is reset even when the move throws.
                 Cursor = Cursors.Default;
-                using (Graphics graphics = CreateGraphics())
-                {
-                    OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, Width, Height)));
-                }
+                OpenPaint();
             }
         }
 

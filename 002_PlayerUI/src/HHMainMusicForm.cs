@@ -507,7 +507,7 @@ namespace PlayerUI
                 {
                     // Only when the first dropped file is accepted and read is the last list
                     // entry played; if that file is skipped, nothing is played.
-                    if (AddUrl(((Array)e.Data.GetData(DataFormats.FileDrop)).GetValue(i).ToString()) && i == 0)
+                    if (AddUrl(url) && i == 0)
                     {
                         MainPlayListPosition((this.NListPlay.Count - 1));
                     }
