@@ -24,6 +24,9 @@ namespace PlayerUI
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
                 playerHelper.close();
             }
             base.Dispose(disposing);
