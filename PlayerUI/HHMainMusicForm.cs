@@ -724,7 +724,7 @@ namespace PlayerUI
         #endregion
         #region===============================================================================
         #region =========| 动态歌词操作 |==========
-        bool _isGetDataUr = false;
+        bool _isGetDataUrl = false;
         bool _isTimeSet = false;
         public string _yUrl;
         int timeUrl = 0;

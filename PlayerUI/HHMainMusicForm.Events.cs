@@ -15,10 +15,10 @@ namespace PlayerUI
     {
         private void 关于嗨嗨ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            HHAbout abotuSoft = new HHAbout();
-            abotuSoft.TopMost = this.TopMost;
-            abotuSoft.Owner = this;
-            abotuSoft.ShowDialog();
+            HHAbout aboutSoft = new HHAbout();
+            aboutSoft.TopMost = this.TopMost;
+            aboutSoft.Owner = this;
+            aboutSoft.ShowDialog();
         }
 
         private void 官方主页HToolStripMenuItem_Click(object sender, EventArgs e)
@@ -91,7 +91,7 @@ namespace PlayerUI
 
         private void NBtnSearchClose_Click(object sender, EventArgs e)
         {
-            this.PanelSearch.Visible = false; ;
+            this.PanelSearch.Visible = false;
         }
 
         private void NBtnSearchDown_Click(object sender, EventArgs e)
@@ -438,7 +438,7 @@ namespace PlayerUI
             if (timeUrl > 100)
             {
                 this._isTimeSet = true;
-                this._isGetDataUr = false;
+                this._isGetDataUrl = false;
                 TimeSetUrl.Enabled = false;
             }
             if (_yUrl == null)
@@ -456,7 +456,7 @@ namespace PlayerUI
                     AppConfigSave();
                     MainPlayListPosition(NListPlay.PlayPosition);
                     this._isTimeSet = false;
-                    this._isGetDataUr = false;
+                    this._isGetDataUrl = false;
                     this.timeUrl = 0;
                     TimeSetUrl.Enabled = false;
                 }
@@ -467,8 +467,8 @@ namespace PlayerUI
         private void TimeMusic_Tick(object sender, EventArgs e)
         {
             // While a data URL fetch is pending, this tick does nothing. TimeSetUrl_Tick clears
-            // _isGetDataUr when the URL changes or after more than 100 of its ticks.
-            if (_isGetDataUr)
+            // _isGetDataUrl when the URL changes or after more than 100 of its ticks.
+            if (_isGetDataUrl)
             {
                 return;
             }
@@ -490,13 +490,13 @@ namespace PlayerUI
                     {
                         // _yUrl is cleared so that TimeSetUrl_Tick's first tick takes a new
                         // baseline copy of Web._webServerDataUrl to compare against.
-                        _isGetDataUr = true;
+                        _isGetDataUrl = true;
                         _yUrl = null;
                         this.LabPlayState.Text = "状态:正在获取..";
                         this.TimeSetUrl.Enabled = true;
                         // The current time in the query makes each request URL differ from the
                         // previous one.
-                        _HHDanceForm.webBrowser1.Url = new Uri("http://mini.musicsite.example/getUrl.html?time=" + DateTime.Now.ToString());
+                        _HHDanceForm.webBrowser1.Url = new Uri(Web.WebServerSiteUrl + "/getUrl.html?time=" + DateTime.Now.ToString());
                         return;
                     }
                     LabPlayState.Text = "状态:无法连接";
@@ -705,11 +705,10 @@ namespace PlayerUI
             {
                 IsNotGroupList();
                 int working = 0;//是否要选中
-                string[] temp = OpenFileDialog.FileNames;
-                foreach (string list in temp)
+                foreach (string filename in OpenFileDialog.FileNames)
                 {
                     // Files that fail IsExt or cannot be read are skipped without notice.
-                    if (IsExt(list) && AddUrl(list))
+                    if (IsExt(filename) && AddUrl(filename))
                     {
                         working++;
                         if (working == 1)
@@ -805,7 +804,7 @@ namespace PlayerUI
                 if (NListPlay.SelectIndex > -1)
                 {
                     //判断是否选中本地舞曲
-                    if ((bool)NListPlay.MusicList[NListPlay.SelectIndex].Local)
+                    if (NListPlay.MusicList[NListPlay.SelectIndex].Local)
                     {
                         // Vote, comment and download apply only to web items, so they are disabled
                         // for local ones.

@@ -93,9 +93,9 @@ namespace PlayerUI
             string[] extstring = { "mp3", "wma", "wav","rm" };
             string ext = filename.Split('.')[filename.Split('.').Length - 1].ToLower();
             bool flag = false;
-            foreach (string  emptystring in extstring)
+            foreach (string allowedExt in extstring)
             {
-                if (ext == emptystring)
+                if (ext == allowedExt)
                 {
                     flag = true;
                     break;
@@ -169,7 +169,7 @@ namespace PlayerUI
             _isTimeSet = false;
             if (index >= 0 && index < NListPlay.Count)
             {
-                ClearOrPlay();
+                ClearPlayState();
                 // This must be set before the counting thread starts, because DancePlayCount reads
                 // PlayPosition when it runs, not the index passed here.
                 NListPlay.PlayPosition = index;
@@ -231,7 +231,7 @@ namespace PlayerUI
         /// Clears the playing mark in the main list and in every group. State 1 becomes 0 and state
         /// 12 becomes 2, so afterwards no entry anywhere carries state 1 or 12.
         /// </summary>
-        private void ClearOrPlay()
+        private void ClearPlayState()
         {
             foreach (Entity.musicInfo _item in _mainMusicInfoList)
             {
@@ -397,34 +397,34 @@ namespace PlayerUI
         private void ReSetList()
         {
             NListPlay.ListPosition = 0;
-            bool isPlayNoSelect = false;
-            bool isSelectNoPlay = false;
+            bool isPlayFound = false;
+            bool isSelectFound = false;
             for (int i = 0; i < NListPlay.Count; i++)
             {
                 if (NListPlay.MusicList[i].State == 1)
                 {
                     NListPlay.PlayPosition = i;
-                    isPlayNoSelect = true;
+                    isPlayFound = true;
 
                 }
                 if (NListPlay.MusicList[i].State == 2 || NListPlay.MusicList[i].State == 23)
                 {
                     NListPlay.SelectIndex = i;
-                    isSelectNoPlay = true;
+                    isSelectFound = true;
                 }
                 if (NListPlay.MusicList[i].State == 12)
                 {
                     NListPlay.PlayPosition = i;
                     NListPlay.SelectIndex = i;
-                    isPlayNoSelect = true;
-                    isSelectNoPlay = true;
+                    isPlayFound = true;
+                    isSelectFound = true;
                 }
             }
-            if (!isPlayNoSelect)
+            if (!isPlayFound)
             {
                 NListPlay.PlayPosition = -1;
             }
-            if (!isSelectNoPlay)
+            if (!isSelectFound)
             {
                 NListPlay.SelectIndex = -1;
             }
@@ -438,7 +438,7 @@ namespace PlayerUI
             try
             {
                 // This must be assigned before MainPlayListPosition runs below, because
-                // ClearOrPlay walks this list.
+                // ClearPlayState walks this list.
                 _mainMusicInfoList = ReadMainList(Application.StartupPath + @"\PlayList\MainList.dat");
                 NListPlay.MusicList = _mainMusicInfoList;
                 SetScrollBar();
