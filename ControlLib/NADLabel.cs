@@ -71,10 +71,10 @@ namespace ControlLib
                 // before then does nothing.
                 if ((this._adList.Count > 0) && (this._adIndex != -1))
                 {
-                    string[] strArray = this._adList[this._adIndex].Split(new char[] { '|' });
-                    if (strArray[1].Length > 0)
+                    string[] parts = this._adList[this._adIndex].Split(new char[] { '|' });
+                    if (parts[1].Length > 0)
                     {
-                        Help.ShowHelp(this, strArray[1]);
+                        Help.ShowHelp(this, parts[1]);
                     }
                 }
             }

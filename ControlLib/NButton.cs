@@ -52,7 +52,7 @@ namespace ControlLib
             {
                 using (Graphics graphics = base.CreateGraphics())
                 {
-                    graphics.DrawImage(styleImg, new RectangleF((float) 0f, (float) 0f, (float) base.Width, (float) base.Height));
+                    graphics.DrawImage(styleImg, new RectangleF(0f, 0f, base.Width, base.Height));
                 }
                 // The Region is rebuilt on every draw to clip the control to the ellipse inside
                 // its bounds, and the one it replaces is released. Setting IsRound back to false

@@ -271,8 +271,7 @@ namespace ControlLib
             using (Graphics g = Graphics.FromImage(bmp))
             using (SolidBrush foreBrush = new SolidBrush(ForeColor))
             {
-                int i;
-                for (i = 0; i < _displayCount; i++)
+                for (int i = 0; i < _displayCount; i++)
                 {
                     // Parity uses the absolute item index, so the stripes stay with their items
                     // when the list scrolls.
@@ -312,11 +311,10 @@ namespace ControlLib
                     if (j >= _listposition)
                     {
                         Brush brush = foreBrush;
-                        int y = _rowHeight;
-                        SizeF tmpFF = g.MeasureString("文字", Font);
+                        SizeF textSize = g.MeasureString("文字", Font);
                         // This is the vertical offset that centres text in the 20 pixel row. A 12
                         // pixel line height gives (20 - 12) / 2 + 2 = 6.
-                        int x, tmep = (y - (int)tmpFF.Height) / 2 + 2;
+                        int x, textOffsetY = (_rowHeight - (int)textSize.Height) / 2 + 2;
 
                         if (music.State == 2)
                         {
@@ -324,7 +322,7 @@ namespace ControlLib
                             brush = _downFontBrush;
                             // Track numbers are 1-based and centred in the number column.
                             x = (_idWidth - (int)g.MeasureString(Convert.ToString(j + 1), Font).Width) / 2;
-                            g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + tmep));
+                            g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + textOffsetY));
                         }
                         else
                         {
@@ -333,45 +331,44 @@ namespace ControlLib
                                 g.FillRectangle(_playBrush, new Rectangle(0, (j - _listposition) * _rowHeight, Width, _rowHeight));
                                 brush = _playFontBrush;
                                 x = (_idWidth - _playImg.Width) / 2;
-                                g.DrawImage(_playImg, new RectangleF(x, (j - _listposition) * _rowHeight + tmep, _playImg.Width, _playImg.Height));
+                                g.DrawImage(_playImg, new RectangleF(x, (j - _listposition) * _rowHeight + textOffsetY, _playImg.Width, _playImg.Height));
                             }
                             else if (music.State == 12)
                             {
                                 g.FillRectangle(_downBrush, new Rectangle(0, (j - _listposition) * _rowHeight, Width, _rowHeight));
                                 brush = _downFontBrush;
                                 x = (_idWidth - _playImg.Width) / 2;
-                                g.DrawImage(_playImg, new RectangleF(x, (j - _listposition) * _rowHeight + tmep, _playImg.Width, _playImg.Height));
+                                g.DrawImage(_playImg, new RectangleF(x, (j - _listposition) * _rowHeight + textOffsetY, _playImg.Width, _playImg.Height));
                             }
                             else if (music.State == 3)
                             {
                                 brush = Brushes.Red;
                                 x = (_idWidth - (int)g.MeasureString(Convert.ToString(j + 1), Font).Width) / 2;
-                                g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + tmep));
+                                g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + textOffsetY));
                             }
                             else if (music.State == 23)
                             {
                                 g.FillRectangle(_downBrush, new Rectangle(0, (j - _listposition) * _rowHeight, Width, _rowHeight));
                                 brush = Brushes.Red;
                                 x = (_idWidth - (int)g.MeasureString(Convert.ToString(j + 1), Font).Width) / 2;
-                                g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + tmep));
+                                g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + textOffsetY));
                             }
                             else
                             {
                                 x = (_idWidth - (int)g.MeasureString(Convert.ToString(j + 1), Font).Width) / 2;
-                                g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + tmep));
+                                g.DrawString(Convert.ToString(j + 1), Font, brush, new PointF(x, (j - _listposition) * _rowHeight + textOffsetY));
                             }
                         }
-                        string str;
-                        str = CutStrByWidth(music.Title, _titleWidth, Font, false);
-                        g.DrawString(str, Font, brush, new PointF(_idWidth, (j - _listposition) * _rowHeight + tmep));
+                        string str = CutStrByWidth(music.Title, _titleWidth, Font, false);
+                        g.DrawString(str, Font, brush, new PointF(_idWidth, (j - _listposition) * _rowHeight + textOffsetY));
                         // The author column is drawn only when all four columns fit; otherwise the
                         // duration takes its place.
                         if (Width > 190)
                         {
                             str = CutStrByWidth(music.Author, _authorWidth, Font, false);
-                            g.DrawString(str, Font, brush, new PointF(_idWidth + _titleWidth, (j - _listposition) * _rowHeight + tmep));
+                            g.DrawString(str, Font, brush, new PointF(_idWidth + _titleWidth, (j - _listposition) * _rowHeight + textOffsetY));
                         }
-                        g.DrawString(music.Duration, Font, brush, new PointF(_idWidth + _titleWidth + (Width > 190 ? _authorWidth : 0), (j - _listposition) * _rowHeight + tmep));
+                        g.DrawString(music.Duration, Font, brush, new PointF(_idWidth + _titleWidth + (Width > 190 ? _authorWidth : 0), (j - _listposition) * _rowHeight + textOffsetY));
                     }
                     j++;
                     // Stop once the last row that fits on screen has been drawn.
@@ -381,8 +378,8 @@ namespace ControlLib
                     }
                 }
 
-                ColorConverter blackConverter = new ColorConverter();
-                using (Pen linePen = new Pen((Color)blackConverter.ConvertFromString("#878888")))
+                ColorConverter converter = new ColorConverter();
+                using (Pen linePen = new Pen((Color)converter.ConvertFromString("#878888")))
                 {
                     g.DrawLines(linePen,//灰黑色左边线
                         new Point[] 
@@ -400,18 +397,16 @@ namespace ControlLib
 
                 // The dashed line marks the top edge of the drop row. A MoveIndex equal to Count
                 // draws it below the last item.
-                if (_mouseDrag == true && MoveIndex > -1)
+                if (_mouseDrag && MoveIndex > -1)
                 {
-                    using (Pen pen = new Pen((Color)blackConverter.ConvertFromString("#000000"), 1f))
+                    using (Pen pen = new Pen((Color)converter.ConvertFromString("#000000"), 1f))
                     {
-                        pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
+                        pen.DashStyle = DashStyle.Dash;
                         g.DrawLine(pen, new Point(0, (MoveIndex - ListPosition) * _rowHeight), new Point(Width, (MoveIndex - ListPosition) * _rowHeight));
                     }
                 }
                 g.Save();
                 e.Graphics.DrawImage(bmp, new Point(0, 0));
-                bmp.Dispose();
-                g.Dispose();
             }
         }
 
@@ -426,14 +421,12 @@ namespace ControlLib
             {
                 if (g.MeasureString(str, font).Width <= width)
                 {
-                    g.Dispose();
-                    if (isCyc == false)
+                    if (!isCyc)
                         return str;
                     else
                         return (str.Remove(str.Length - 1) + "...");
 
                 }
-                g.Dispose();
                 return CutStrByWidth(str.Remove(str.Length - 1), width, font, true);
             }
         }
@@ -510,8 +503,8 @@ namespace ControlLib
         private void NListBox_MouseDown(object sender, MouseEventArgs e)
         {
             // This is the list index under the cursor: the row on screen plus the scroll top.
-            Int32 tempint = e.Y / _rowHeight + _listposition;
-            if (_musiclist.Count > tempint)
+            Int32 clickedIndex = e.Y / _rowHeight + _listposition;
+            if (_musiclist.Count > clickedIndex)
             {
                 for (int i = 0; i < _musiclist.Count; i++)
                 {
@@ -528,21 +521,21 @@ namespace ControlLib
                         _musiclist[i].State = 3;
                     }
                 }
-                if (_musiclist[tempint].State == 1)
+                if (_musiclist[clickedIndex].State == 1)
                 {
-                    _musiclist[tempint].State = 12;
+                    _musiclist[clickedIndex].State = 12;
                 }
-                else if (_musiclist[tempint].State == 3)
+                else if (_musiclist[clickedIndex].State == 3)
                 {
-                    _musiclist[tempint].State = 23;
+                    _musiclist[clickedIndex].State = 23;
                 }
                 else
                 {
-                    _musiclist[tempint].State = 2;
+                    _musiclist[clickedIndex].State = 2;
                 }
                 // DoubleClick relies on this flag to know that _selectIndex points at a real row.
                 _isClickActive = true;
-                _selectIndex = tempint;
+                _selectIndex = clickedIndex;
             }
             else//点击空白区域解除选中状态
             {
@@ -723,11 +716,11 @@ namespace ControlLib
             {
                 // Same row arithmetic as MouseDown. It can go past the end when the cursor is
                 // below the last item.
-                int temp = e.Y / _rowHeight + _listposition;
-                if (_musiclist.Count > temp && temp >= 0)
+                int hoverIndex = e.Y / _rowHeight + _listposition;
+                if (_musiclist.Count > hoverIndex && hoverIndex >= 0)
                 {
                     //最小值和最大值不用做上限处理
-                    _moveIndex = temp;
+                    _moveIndex = hoverIndex;
                     // This scrolls the view while the cursor moves near the edges.
                     if (_moveIndex - DisplayCount > _listposition)
                     {
@@ -740,7 +733,7 @@ namespace ControlLib
                 }
                 else
                 {
-                    if (_musiclist.Count < temp)
+                    if (_musiclist.Count < hoverIndex)
                     {
                         ListPosition = Count - DisplayCount + 2;
                     }
@@ -750,7 +743,7 @@ namespace ControlLib
                 // MoveIndex becomes Count, meaning "append after the last row".
                 if (e.Button == MouseButtons.Left && _selectIndex > -1)
                 {
-                    if (temp >= _musiclist.Count)
+                    if (hoverIndex >= _musiclist.Count)
                     {
                         _moveIndex = _musiclist.Count;
                     }

@@ -110,11 +110,11 @@ namespace ControlLib
         /// <summary>
         /// 移动条初始位置Panel
         /// </summary>
-        private int _tempWidthX;
+        private int _dragStartX;
         /// <summary>
         /// 移动条隐藏时的宽度
         /// </summary>
-        private int _tempWidth;
+        private int _expandedWidth;
         #endregion
         #region 自定义函数与过程
         /// <summary>
@@ -330,11 +330,11 @@ namespace ControlLib
                         gAll.FillRectangle(new SolidBrush((Color)cc.ConvertFromString("#6294CC")), new RectangleF(0, this.Margin.Top + (i - this.Listposition) * _rowHeight, this.Width, _rowHeight));
                         // The text is roughly centred in the row. A 16 px row with a 10 pt font
                         // gives an offset of (16 - 10) / 2 - 1 = 2.
-                        gAll.DrawString(_items[i], this.Font, new SolidBrush(Color.White), new PointF(this.Margin.Left, this.Margin.Top + (i - this.Listposition) * _rowHeight + ((_rowHeight - this.Font.Size) / (float)2) - 1));
+                        gAll.DrawString(_items[i], this.Font, new SolidBrush(Color.White), new PointF(this.Margin.Left, this.Margin.Top + (i - this.Listposition) * _rowHeight + ((_rowHeight - this.Font.Size) / 2f) - 1));
                     }
                     else
                     {
-                        gAll.DrawString(_items[i], this.Font, new SolidBrush(this.ForeColor), new PointF(this.Margin.Left, this.Margin.Top + (i - this.Listposition) * _rowHeight + ((_rowHeight - this.Font.Size) / (float)2) - 1));
+                        gAll.DrawString(_items[i], this.Font, new SolidBrush(this.ForeColor), new PointF(this.Margin.Left, this.Margin.Top + (i - this.Listposition) * _rowHeight + ((_rowHeight - this.Font.Size) / 2f) - 1));
                     }
                 }
                 // The break comes after row Listposition + DisplayCount has been drawn. With
@@ -585,9 +585,9 @@ namespace ControlLib
                         return;
                     }
                 }
-                EditEventArgs e1 = new EditEventArgs();
-                e1.Index = _editIndex;
-                e1.OriginallyText = this.Items[_editIndex];//编辑前
+                EditEventArgs editArgs = new EditEventArgs();
+                editArgs.Index = _editIndex;
+                editArgs.OriginallyText = this.Items[_editIndex];//编辑前
                 // A blank name is rejected, and the old name stays.
                 if (TxtEdit.Text.Trim().Length < 1)
                 {
@@ -595,12 +595,12 @@ namespace ControlLib
                 }
                 else if (this.Items[_editIndex] != TxtEdit.Text.Trim())
                 {
-                    e1.EditText = this.TxtEdit.Text.Trim();//编辑后
+                    editArgs.EditText = this.TxtEdit.Text.Trim();//编辑后
                     this.Items[_editIndex] = this.TxtEdit.Text.Trim();
 
                     if (this.OnEdit != null)
                     {
-                        this.OnEdit.Invoke(e1);
+                        this.OnEdit.Invoke(editArgs);
                     }
                 }
             }
@@ -641,7 +641,7 @@ namespace ControlLib
         {
             if (e.Button == MouseButtons.Left)
             {
-                _tempWidthX = e.X;
+                _dragStartX = e.X;
             }
         }
         /// <summary>
@@ -652,9 +652,9 @@ namespace ControlLib
             if (e.Button == MouseButtons.Left)
             {
                 // PanelMove is docked right and moves with the new edge. The pointer therefore
-                // stays near _tempWidthX inside the panel, and the reference does not need
+                // stays near _dragStartX inside the panel, and the reference does not need
                 // updating. MaximumSize caps the width at 210.
-                this.Width += (e.X - _tempWidthX);
+                this.Width += (e.X - _dragStartX);
                 this.TxtEdit.Width = this.Width - this.Margin.Right - 1;
                 // The Tag string "no" marks the expanded state. Any drag forces the expanded state
                 // and its images.
@@ -676,7 +676,7 @@ namespace ControlLib
             {
                 // The width is saved so the expand click can restore it. MinimumSize keeps at
                 // least 5 px of the control visible.
-                _tempWidth = this.Width;
+                _expandedWidth = this.Width;
                 this.Width = 0;
                 NBtnMove.Tag = "yes";
                 NBtnMove.StyleDefaultImg = Properties.Resources.btn_move_rightNO;
@@ -685,7 +685,7 @@ namespace ControlLib
             }
             else
             {
-                this.Width = _tempWidth;
+                this.Width = _expandedWidth;
                 NBtnMove.Tag = "no";
                 NBtnMove.StyleDefaultImg = Properties.Resources.btn_move_leftNO;
                 NBtnMove.StyleDownImg = Properties.Resources.btn_move_leftNO;

@@ -5,8 +5,7 @@ namespace ControlLib
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
-    using System.Windows.Forms.Design;
-
+    
     [DefaultEvent("ValueChange")]
     public class NProgressBar : UserControl
     {
@@ -23,8 +22,8 @@ namespace ControlLib
         private ValueChangeEventHandler onValueChangeByMouseClick;
         private bool _isMouseDonw;
         private Point _xyMouseDown;
-        private int tr;
-        private TextureBrush fgBrush;
+        private int _slideStep;
+        private TextureBrush _slidingTexture;
         private IContainer components;
         private Timer TimeCyc;
 
@@ -79,7 +78,7 @@ namespace ControlLib
         {
             Bitmap image = new Bitmap(this.Width, this.Height);
             Graphics graphics = Graphics.FromImage(image);
-            graphics.FillRectangle(this._bgBrush, 0f, 0f, (float) this.Width, (float) this.Height);
+            graphics.FillRectangle(this._bgBrush, 0f, 0f, this.Width, this.Height);
             if (this._isAttachValue)
             {
                 // The buffered amount is drawn as a 2-pixel line centred vertically, before the
@@ -88,26 +87,25 @@ namespace ControlLib
                 ColorConverter converter = new ColorConverter();
                 using (Brush attachBrush = new SolidBrush((Color) converter.ConvertFromString("#436B3C")))
                 {
-                    graphics.FillRectangle(attachBrush, (float) 0f, (float) ((this.Height / 2) - 1), width, 2f);
+                    graphics.FillRectangle(attachBrush, 0f, (this.Height / 2) - 1, width, 2f);
                 }
             }
-            float num2 = 0f;
-            num2 = (((float) this._value) / ((float) this._maxValue)) * this.Width;
-            graphics.FillRectangle(this._fgBrush, (float) 0f, (float) 0f, num2, (float) this.Height);
+            float fillWidth = (((float) this._value) / ((float) this._maxValue)) * this.Width;
+            graphics.FillRectangle(this._fgBrush, 0f, 0f, fillWidth, this.Height);
             if (this._isMouseDonw)
             {
                 // The marker is white where it lies past the fill and background-coloured where it
                 // lies over the fill, so that it stands out from what is behind it.
-                if (this._xyMouseDown.X > num2)
+                if (this._xyMouseDown.X > fillWidth)
                 {
-                    using (Pen pen = new Pen(Color.White, (float) 3f))
+                    using (Pen pen = new Pen(Color.White, 3f))
                     {
                         graphics.DrawLine(pen, this._xyMouseDown.X, 0, this._xyMouseDown.X, this.Height);
                     }
                 }
                 else
                 {
-                    using (Pen pen = new Pen(this._bgBrush, (float) 3f))
+                    using (Pen pen = new Pen(this._bgBrush, 3f))
                     {
                         graphics.DrawLine(pen, this._xyMouseDown.X, 0, this._xyMouseDown.X, this.Height);
                     }
@@ -124,14 +122,14 @@ namespace ControlLib
             Graphics graphics = Graphics.FromImage(image);
             graphics.SmoothingMode = SmoothingMode.AntiAlias;
             graphics.Clear(Color.Black);
-            graphics.FillRectangle(this._bgBrush, 0f, 0f, (float) this.Width, (float) 7f);
+            graphics.FillRectangle(this._bgBrush, 0f, 0f, this.Width, 7f);
             float width = (((float) this._value) / ((float) this._maxValue)) * this.Width;
-            graphics.FillRectangle(this._fgBrush, (float) 0f, (float) 0f, width, (float) 7f);
+            graphics.FillRectangle(this._fgBrush, 0f, 0f, width, 7f);
             // Keeps the 8-pixel handle inside the bar: with Width 160 its left edge ranges from 0
             // at value 0 to 152 at MaxValue.
             width = (width < 4f) ? 4f : width;
             width = (width > (this.Width - 4)) ? (this.Width - 4) : width;
-            graphics.DrawImage(this._handleBrush, (float) (width - 4f), (float) 0f, (float) 8f, (float) 8f);
+            graphics.DrawImage(this._handleBrush, width - 4f, 0f, 8f, 8f);
             graphics.Save();
             graphics.Dispose();
             return image;
@@ -236,25 +234,25 @@ namespace ControlLib
 
         private void TimeCyc_Tick(object sender, EventArgs e)
         {
-            if (this.fgBrush == null)
+            if (this._slidingTexture == null)
             {
                 // Only a TextureBrush slides; with any other FgBrush the ticks just repaint. The
                 // brush is cached on the first tick, so replacing FgBrush later does not change
                 // what is animated.
-                this.fgBrush = this._fgBrush as TextureBrush;
+                this._slidingTexture = this._fgBrush as TextureBrush;
             }
             // TranslateTransform adds to the brush's existing offset. The steps run 0, -1 … -7 and
             // then repeat -5, -6, -7, so the texture keeps sliding left at 40 ms per tick.
-            this.tr = (this.tr == -8) ? -5 : this.tr;
-            if (this.fgBrush != null)
+            this._slideStep = (this._slideStep == -8) ? -5 : this._slideStep;
+            if (this._slidingTexture != null)
             {
-                this.fgBrush.TranslateTransform((float) this.tr, (float) 0f);
+                this._slidingTexture.TranslateTransform(this._slideStep, 0f);
             }
             using (Graphics graphics = base.CreateGraphics())
             {
                 this.OnPaint(new PaintEventArgs(graphics, new Rectangle(0, 0, base.Width, base.Height)));
             }
-            this.tr--;
+            this._slideStep--;
         }
 
         /// <summary>

@@ -46,11 +46,11 @@ namespace ControlLib
         /// <summary>
         /// 滑块开始位置
         /// </summary>
-        private int beginHeight;
+        private int _handleTop;
         /// <summary>
         /// 滑块高度
         /// </summary>
-        private int endHeigth;
+        private int _handleHeight;
         /// <summary>
         /// 滑块最小高度值
         /// </summary>
@@ -189,26 +189,26 @@ namespace ControlLib
                         // Example: Height 200 and _maxValue 9 give 20 px slices, which is under
                         // 50, so each step is (200 - 50 + 20) / 10 = 17 px and value 9 puts the
                         // handle at 153.
-                        beginHeight = (int)((this.Height - _handleMinHeigth + (float)this.Height / (this._maxValue + 1)) / (this._maxValue + 1) * this._value);//滑块位置
-                        endHeigth = (int)((float)_handleMinHeigth);//滑块高度
+                        _handleTop = (int)((this.Height - _handleMinHeigth + (float)this.Height / (this._maxValue + 1)) / (this._maxValue + 1) * this._value);//滑块位置
+                        _handleHeight = _handleMinHeigth;//滑块高度
                         // This keeps the handle's bottom inside the bar. In the example above, 153
                         // + 50 = 203 exceeds 200, so the handle is pulled back to 150.
-                        beginHeight = this.Height < (beginHeight + endHeigth) ? beginHeight - (beginHeight + endHeigth - this.Height) : beginHeight;//滑块最后不超出边界
+                        _handleTop = this.Height < (_handleTop + _handleHeight) ? _handleTop - (_handleTop + _handleHeight - this.Height) : _handleTop;//滑块最后不超出边界
                     }
                     else
                     {
-                        beginHeight = (int)((float)this.Height / (this._maxValue + 1) * this._value);//滑块位置
-                        endHeigth = (int)((float)this.Height / (this._maxValue + 1));//滑块高度
+                        _handleTop = (int)((float)this.Height / (this._maxValue + 1) * this._value);//滑块位置
+                        _handleHeight = (int)((float)this.Height / (this._maxValue + 1));//滑块高度
                     }
                     //画滑块
                     gAll.DrawImage(_handleBrush,
-                        new Rectangle(0, beginHeight, this.Width, endHeigth));
+                        new Rectangle(0, _handleTop, this.Width, _handleHeight));
                 }
                 else
                 {
                     //画滑块
                     gAll.DrawImage(_handleDownBrush,
-                        new Rectangle(0, beginHeight, this.Width, endHeigth));
+                        new Rectangle(0, _handleTop, this.Width, _handleHeight));
                 }
             }
             gAll.Save();
@@ -221,7 +221,7 @@ namespace ControlLib
         /// </summary>
         private void NVScrollBar_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Y >= beginHeight && e.Y <= beginHeight + endHeigth)//如果鼠标点击的位置在滑块区域内
+            if (e.Y >= _handleTop && e.Y <= _handleTop + _handleHeight)//如果鼠标点击的位置在滑块区域内
             {
                 _isMouseDownAndMove = true;
                 _mouseDownY = e.Y;
@@ -236,16 +236,16 @@ namespace ControlLib
             else
             {
                 // Each assignment to Value repaints the bar, because no drag is active. That
-                // repaint recomputes beginHeight, so the loop steps one value at a time until the
+                // repaint recomputes _handleTop, so the loop steps one value at a time until the
                 // handle covers the click point. ValueChange is raised on every step.
-                while (e.Y < beginHeight || e.Y > beginHeight + endHeigth)
+                while (e.Y < _handleTop || e.Y > _handleTop + _handleHeight)
                 {
                     int oldValue = _value;
-                    if (e.Y < beginHeight)//向上移动值
+                    if (e.Y < _handleTop)//向上移动值
                     {
                         this.Value -= 1;
                     }
-                    if (e.Y > beginHeight + endHeigth)//向下移动值
+                    if (e.Y > _handleTop + _handleHeight)//向下移动值
                     {
                         this.Value += 1;
                     }
@@ -267,18 +267,18 @@ namespace ControlLib
             {
                 // The handle moves by the delta since the last move event, and the reference Y is
                 // then reset. The next move therefore adds only its own delta.
-                beginHeight = beginHeight + e.Y - _mouseDownY;
+                _handleTop = _handleTop + e.Y - _mouseDownY;
                 _mouseDownY = e.Y;
-                if (beginHeight < 0)
+                if (_handleTop < 0)
                 {
-                    beginHeight = 0;
+                    _handleTop = 0;
                     // At either end the value is set exactly, so that truncation cannot leave it
                     // one step short of 0 or _maxValue.
                     Value = 0;
                 }
-                else if (beginHeight + endHeigth > this.Height)
+                else if (_handleTop + _handleHeight > this.Height)
                 {
-                    beginHeight = this.Height - endHeigth;
+                    _handleTop = this.Height - _handleHeight;
                     Value = _maxValue;
                 }
                 else if (((float)this.Height / (this._maxValue + 1)) < _handleMinHeigth)
@@ -286,13 +286,13 @@ namespace ControlLib
                     // This is the inverse of the short-slice formula used in Paint. With the 17 px
                     // step from the example, a handle top of 100 gives value 5, because the cast
                     // truncates.
-                    Value = (int)(beginHeight / ((this.Height - _handleMinHeigth + (float)this.Height / (this._maxValue + 1)) / (this._maxValue + 1)));
+                    Value = (int)(_handleTop / ((this.Height - _handleMinHeigth + (float)this.Height / (this._maxValue + 1)) / (this._maxValue + 1)));
                 }
                 else
                 {
                     // The slice is truncated to whole pixels before dividing. Height 200 and
                     // _maxValue 2 give a 66 px slice, so a top of 140 maps to value 2.
-                    Value = beginHeight / (int)((float)this.Height / (this._maxValue + 1));
+                    Value = _handleTop / (int)((float)this.Height / (this._maxValue + 1));
                 }
                 //加载自定义事件
                 using (Graphics graphics = this.CreateGraphics())

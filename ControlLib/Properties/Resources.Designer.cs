@@ -35,8 +35,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_list_downNO", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_list_downNO", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -44,8 +44,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_list_downYES", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_list_downYES", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -53,8 +53,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_list_upNO", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_list_upNO", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -62,8 +62,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_list_upYES", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_list_upYES", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -71,8 +71,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_move_leftNO", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_move_leftNO", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -80,8 +80,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_move_leftYES", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_move_leftYES", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -89,8 +89,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_move_rightNO", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_move_rightNO", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -98,8 +98,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("btn_move_rightYES", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("btn_move_rightYES", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -107,8 +107,8 @@ namespace ControlLib.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("DRAGMOVE", resourceCulture);
-                return (byte[]) obj2;
+                object obj = ResourceManager.GetObject("DRAGMOVE", resourceCulture);
+                return (byte[]) obj;
             }
         }
 
