@@ -653,9 +653,9 @@ namespace ControlLib
         /// </summary>
         public Boolean AllError()
         {
-            foreach (musicInfo tmpmusic in _musiclist)
+            foreach (musicInfo music in _musiclist)
             {
-                if (tmpmusic.State != 3 && tmpmusic.State != 23)
+                if (music.State != 3 && music.State != 23)
                 {
                     return false;
                 }
@@ -692,9 +692,9 @@ namespace ControlLib
 
         public Boolean IsError()
         {
-            foreach (musicInfo tmpmusic in _musiclist)
+            foreach (musicInfo music in _musiclist)
             {
-                if (tmpmusic.State == 3 || tmpmusic.State == 23)
+                if (music.State == 3 || music.State == 23)
                 {
                     return true;
                 }

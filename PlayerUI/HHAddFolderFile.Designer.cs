@@ -122,7 +122,7 @@ namespace PlayerUI
                     {
                         ProgressBarFolder.Value += 1;
                     }
-                    Text = "正在扫描..." + ((int)((float)ProgressBarFolder.Value / (float)ProgressBarFolder.Maximum * 100)).ToString() + "%";
+                    Text = "正在扫描..." + ((int)((float)ProgressBarFolder.Value / ProgressBarFolder.Maximum * 100)).ToString() + "%";
                 });
                 if (IsExt(fi.Name))
                 {
@@ -152,17 +152,17 @@ namespace PlayerUI
         /// </summary>
         private bool IsExt(string filename)
         {
-            string[] ext = new string[] { "mp3", "wma" ,"wav","rm"};
-            string s = filename.Split('.')[filename.Split('.').Length - 1].ToLower();
-            bool r = false;
-            foreach (string sx in ext)
+            string[] allowedExts = new string[] { "mp3", "wma" ,"wav","rm"};
+            string ext = filename.Split('.')[filename.Split('.').Length - 1].ToLower();
+            bool isMusic = false;
+            foreach (string allowedExt in allowedExts)
             {
-                if (s == sx)
+                if (ext == allowedExt)
                 {
-                    r = true;
+                    isMusic = true;
                 }
             }
-            return r;
+            return isMusic;
         }
 
         private void HHAddFolderFile_Load(object sender, EventArgs e)

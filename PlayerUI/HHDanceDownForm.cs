@@ -12,7 +12,7 @@ namespace PlayerUI
     {
 
         //创建线程
-        Thread addThread;
+        Thread downThread;
 
         /// <summary>
         /// If the save dialog is cancelled, the form closes and both paths stay empty.
@@ -39,9 +39,8 @@ namespace PlayerUI
         /// </summary>
         public void SetWindowRegion()
         {
-            System.Drawing.Drawing2D.GraphicsPath FormPath = new System.Drawing.Drawing2D.GraphicsPath();
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
-            FormPath = GetRoundedRectPath(rect, 18);
+            GraphicsPath FormPath = GetRoundedRectPath(rect, 18);
             this.Region = new Region(FormPath);
         }
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
@@ -87,9 +86,9 @@ namespace PlayerUI
             down.Error -= down_Error;
             down.downClose();
             // Null until Shown has started the worker.
-            if (addThread != null)
+            if (downThread != null)
             {
-                addThread.Abort();
+                downThread.Abort();
             }
             Close();
         }
@@ -166,18 +165,18 @@ namespace PlayerUI
 
         private void HHDanceDownForm_Shown(object sender, EventArgs e)
         {
-            addThread = new Thread(StartDownload);
-            addThread.IsBackground = true;          //运行线程后台化
-            addThread.Start();
+            downThread = new Thread(StartDownload);
+            downThread.IsBackground = true;          //运行线程后台化
+            downThread.Start();
         }
 
         private void BtnClose_Click(object sender, EventArgs e)
         {
             down.Error -= down_Error;
             down.downClose();
-            if (addThread != null)
+            if (downThread != null)
             {
-                addThread.Abort();
+                downThread.Abort();
             }
             Close();
         }

@@ -90,18 +90,18 @@ namespace PlayerUI
         /// </summary>
         private bool IsExt(string filename)
         {
-            string[] extstring = { "mp3", "wma", "wav","rm" };
+            string[] allowedExts = { "mp3", "wma", "wav","rm" };
             string ext = filename.Split('.')[filename.Split('.').Length - 1].ToLower();
-            bool flag = false;
-            foreach (string allowedExt in extstring)
+            bool isMusic = false;
+            foreach (string allowedExt in allowedExts)
             {
                 if (ext == allowedExt)
                 {
-                    flag = true;
+                    isMusic = true;
                     break;
                 }
             }
-            return flag;
+            return isMusic;
         }
 
 

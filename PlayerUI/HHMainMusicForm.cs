@@ -121,10 +121,9 @@ namespace PlayerUI
         /// </summary>
         public void SetWindowRegion()
         {
-            GraphicsPath FormPath = new GraphicsPath();
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
             // Region is rebuilt from the current size; a later resize needs another call.
-            FormPath = GetRoundedRectPath(rect, 18);
+            GraphicsPath FormPath = GetRoundedRectPath(rect, 18);
             this.Region = new Region(FormPath);
         }
 
